@@ -629,6 +629,9 @@ namespace GumpCreator
 			this.entryID.Size = new System.Drawing.Size(86, 20);
 			this.entryID.TabIndex = 31;
 			this.entryID.Text = "";
+			this.entryID.TextChanged += new System.EventHandler(this.EntryID_Validated);
+			this.entryID.Validated += new System.EventHandler(this.EntryID_Validated);
+			this.entryID.Validating += new System.ComponentModel.CancelEventHandler(this.Numerics_Validating);
 			// 
 			// EntryIDPanel1
 			// 

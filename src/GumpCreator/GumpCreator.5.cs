@@ -305,6 +305,22 @@ namespace GumpCreator
             }
         }
 
+        private void EntryID_Validated(object sender, System.EventArgs e)
+        {
+            if (m_ManualUpdate || ActiveComponent == -1)
+                return;
+
+            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+
+            try
+            {
+                gump.EntryID = Convert.ToInt32(entryID.Text);
+            }
+            catch
+            {
+            }
+        }
+
         private void Text_Validated(object sender, System.EventArgs e)
         {
             if (m_ManualUpdate || ActiveComponent == -1)
@@ -429,7 +445,7 @@ namespace GumpCreator
             gump.BringToFront();
             m_ImageNumber++;
 
-            (m_Gump.Pages[ActivePage] as GumpPage).AddComponent(gump);
+            m_Gump.AddComponent(ActivePage, gump);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
         }
@@ -470,7 +486,7 @@ namespace GumpCreator
             gump.BringToFront();
             m_TiledNumber++;
 
-            (m_Gump.Pages[ActivePage] as GumpPage).AddComponent(gump);
+            m_Gump.AddComponent(ActivePage, gump);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
         }
@@ -490,7 +506,7 @@ namespace GumpCreator
             gump.SendToBack();
             m_BackgroundNumber++;
 
-            (m_Gump.Pages[ActivePage] as GumpPage).AddComponent(gump);
+            m_Gump.AddComponent(ActivePage, gump);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
         }
@@ -508,7 +524,7 @@ namespace GumpCreator
             gump.BringToFront();
             m_AlphaNumber++;
 
-            (m_Gump.Pages[ActivePage] as GumpPage).AddComponent(gump);
+            m_Gump.AddComponent(ActivePage, gump);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
         }
@@ -607,7 +623,7 @@ namespace GumpCreator
             gump.BringToFront();
             m_ButtonNumber++;
 
-            (m_Gump.Pages[ActivePage] as GumpPage).AddComponent(gump);
+            m_Gump.AddComponent(ActivePage, gump);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -630,7 +646,7 @@ namespace GumpCreator
             gump.BringToFront();
             m_CheckNumber++;
 
-            (m_Gump.Pages[ActivePage] as GumpPage).AddComponent(gump);
+            m_Gump.AddComponent(ActivePage, gump);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -653,7 +669,7 @@ namespace GumpCreator
             gump.BringToFront();
             m_RadioNumber++;
 
-            (m_Gump.Pages[ActivePage] as GumpPage).AddComponent(gump);
+            m_Gump.AddComponent(ActivePage, gump);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -675,7 +691,7 @@ namespace GumpCreator
             gump.BringToFront();
             m_HtmlNumber++;
 
-            (m_Gump.Pages[ActivePage] as GumpPage).AddComponent(gump);
+            m_Gump.AddComponent(ActivePage, gump);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -697,7 +713,7 @@ namespace GumpCreator
             gump.BringToFront();
             m_LocalizedNumber++;
 
-            (m_Gump.Pages[ActivePage] as GumpPage).AddComponent(gump);
+            m_Gump.AddComponent(ActivePage, gump);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -717,7 +733,7 @@ namespace GumpCreator
             gump.BringToFront();
             m_LabelNumber++;
 
-            (m_Gump.Pages[ActivePage] as GumpPage).AddComponent(gump);
+            m_Gump.AddComponent(ActivePage, gump);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -738,7 +754,7 @@ namespace GumpCreator
             gump.BringToFront();
             m_TextEntryNumber++;
 
-            (m_Gump.Pages[ActivePage] as GumpPage).AddComponent(gump);
+            m_Gump.AddComponent(ActivePage, gump);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();

@@ -77,7 +77,7 @@ namespace GumpCreator
 
 			try
 			{
-				fs = new FileStream( string.Format( "{0}.cs", gump.Name ), FileMode.Create, FileAccess.Write );
+				fs = new FileStream( string.Format( "{0}.cs", Safe(gump.Name) ), FileMode.Create, FileAccess.Write );
 				sw = new StreamWriter( fs );
 
 				sw.BaseStream.Seek( 0, SeekOrigin.End );
