@@ -477,9 +477,10 @@ namespace GumpCreator.Tests
 					dialog.Close();
 				});
 				Assert.Equal(new[] { "About Gump Creator..." }, seen);
-				// Where the system has no handler for mailto: addresses, Process.Start says so.
-				if (handed != null)
-					Assert.IsType<Win32Exception>(handed);
+				// The link ends as a mailto: address handed to Process.Start does on this system:
+				// where no program takes such addresses, with the same error.
+				Exception system = Record.Exception(() => System.Diagnostics.Process.Start("mailto:someone@mail.example"));
+				Assert.Equal(system == null ? null : system.Message, handed == null ? null : handed.Message);
 			}
 		}
 	}
