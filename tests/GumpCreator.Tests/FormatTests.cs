@@ -39,7 +39,7 @@ namespace GumpCreator.Tests
 			foreach (var property in typeof(Gump).GetProperties().Where(p => p.Name != "Pages"))
 				Assert.Equal(property.GetValue(gump), property.GetValue(read));
 			Assert.Equal(2, read.Pages.Count);
-			GumpComponent back = (GumpComponent)((GumpPage)read.Pages[1]).Components.Cast<GumpComponent>().Single();
+			GumpComponent back = ((GumpPage)read.Pages[1]).Components.Cast<GumpComponent>().Single();
 			foreach (var property in typeof(GumpComponent).GetProperties())
 				Assert.Equal(property.GetValue(part), property.GetValue(back));
 		}
@@ -67,7 +67,7 @@ namespace GumpCreator.Tests
 				new object[] { gump.Name, gump.GumpVersion, gump.X, gump.Y, gump.Closable, gump.Disposable, gump.Dragable, gump.Resizable, gump.Namespace, gump.ClassParams });
 			Assert.Empty(gump.Includes);
 			Assert.Empty(gump.ClassVariables);
-			var parts = ((GumpPage)gump.Pages.Cast<GumpPage>().Single()).Components.Cast<GumpComponent>().ToArray();
+			var parts = gump.Pages.Cast<GumpPage>().Single().Components.Cast<GumpComponent>().ToArray();
 			Assert.Equal(new[] { "zero", "one", "two" }, parts.Select(p => p.Name));
 			Assert.All(parts, p => Assert.Equal(new object[] { 100, ComponentType.Button, 1, 2, 3, 40, 50, 4014, 4016, 6, GumpButtonType.Reply, 9, 2152, 2154, true, 101, "text", true, false, 1000000, 33, 0 },
 				new object[] { p.GumpID, p.Type, p.X, p.Y, p.Z, p.Width, p.Height, p.NormalID, p.PressedID, p.ButtonID, p.ButtonType, p.Param, p.InactiveID, p.ActiveID, p.InitialState, p.SwitchID, p.Text, p.Background, p.Scrollbar, p.Number, p.Hue, p.EntryID }));

@@ -203,7 +203,8 @@ namespace GumpCreator.Tests
 				Assert.Equal("label1", Ui.Component(editor, 9).Text);
 				Assert.Equal(1, Ui.Component(editor, 10).EntryID);
 
-				// Every later part overlaps the image at 0,0, so each one added lands a layer higher.
+				// Every part overlaps the image at 0,0, so each one added in front lands a layer higher;
+				// the background goes to the back.
 				Assert.Equal(10, second.Z);
 				Ui.Select(editor, 0);
 				Ui.Click(editor, "BringToFrontMenuItem");
