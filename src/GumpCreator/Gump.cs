@@ -177,7 +177,7 @@ namespace GumpCreator
 		}
 		public void Deserialize(BinaryReader reader)
 		{
-			// A format number that matches no case leaves every field as it was.
+			// A format number that matches no case is not a design file, and is refused.
 			int version = reader.ReadInt32();
 
 			switch ( version )
@@ -236,6 +236,8 @@ namespace GumpCreator
 
 					break;
 				}
+				default:
+					throw new IOException("Unknown design file format " + version);
 			}
 
 			// Format 1 records carry no code sections, so they get a new gump's defaults instead
@@ -256,14 +258,17 @@ namespace GumpCreator
 			// the objects in our local ArrayList
 			try{
 				// Any exception, such as a missing file or a truncated stream, makes Read return
-				// false; fields already read by Deserialize keep their new values.
-				FileStream fs = new FileStream(filepath, FileMode.Open, FileAccess.Read);
-				BinaryReader r = new BinaryReader(fs);
-				
-				Deserialize(r);
-				
-				r.Close();
-				fs.Close();
+				// false; fields already read by Deserialize keep their new values. The file is closed
+				// either way.
+				using (FileStream fs = new FileStream(filepath, FileMode.Open, FileAccess.Read))
+				{
+					BinaryReader r = new BinaryReader(fs);
+					
+					Deserialize(r);
+					
+					r.Close();
+					fs.Close();
+				}
 			} catch{
 				return false;
 			}
@@ -278,14 +283,16 @@ namespace GumpCreator
 			try{
 				// Written to the working directory as the cleaned name plus .uog, replacing any
 				// existing file; the counter was already raised, so a failed write still counts.
-				FileStream fs = new FileStream(String.Format("{0}.uog", Safe(m_Name)), FileMode.Create, FileAccess.Write);
-				BinaryWriter w = new BinaryWriter(fs);
+				using (FileStream fs = new FileStream(String.Format("{0}.uog", Safe(m_Name)), FileMode.Create, FileAccess.Write))
+				{
+					BinaryWriter w = new BinaryWriter(fs);
 
-				// Write the object
-				Serialize(w);
-			
-				w.Close();
-				fs.Close();
+					// Write the object
+					Serialize(w);
+				
+					w.Close();
+					fs.Close();
+				}
 
 				m_Changed = false;
 			} catch {

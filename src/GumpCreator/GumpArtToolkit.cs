@@ -256,6 +256,10 @@ namespace GumpCreator
 		}
 		private void selectImage_Click(object sender, System.EventArgs e)
 		{
+			// With no entry selected, such as when the preselected ID is not in the list, there is
+			// no ID to hand back, so the dialog stays open.
+			if (gumpartIDs.SelectedIndex < 0) return;
+
 			((GumpCreator)this.Owner).SelectedImage = ((GumpArt)this.list[gumpartIDs.SelectedIndex]).GumpID;
 			this.Close();
 		}

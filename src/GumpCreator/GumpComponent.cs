@@ -342,15 +342,16 @@ namespace GumpCreator
 		}
 		/// <summary>
 		/// Checks whether the other element's left or right edge falls in this element's horizontal
-		/// span, and its top or bottom edge falls in the vertical span. The other element's far
-		/// edges use -1, but this element's span reaches X + Width, so elements that only touch
-		/// still match. Example: this at X 0 with width 10 and the other at X 10 match
+		/// span, or this element's left edge in the other's, and the same for top and bottom edges
+		/// in the vertical spans, so an element that encloses this one also matches. The other
+		/// element's far edges use -1, but this element's span reaches X + Width, so elements that
+		/// only touch still match. Example: this at X 0 with width 10 and the other at X 10 match
 		/// horizontally.
 		/// </summary>
 		public bool Overlaps(GumpComponent gumpcomponent)
 		{
-			if (Within(this.X, this.Width, gumpcomponent.X) || Within(this.X, this.Width, gumpcomponent.X + gumpcomponent.Width - 1))
-				if (Within(this.Y, this.Height, gumpcomponent.Y) || Within(this.Y, this.Height, gumpcomponent.Y + gumpcomponent.Height - 1))
+			if (Within(this.X, this.Width, gumpcomponent.X) || Within(this.X, this.Width, gumpcomponent.X + gumpcomponent.Width - 1) || Within(gumpcomponent.X, gumpcomponent.Width - 1, this.X))
+				if (Within(this.Y, this.Height, gumpcomponent.Y) || Within(this.Y, this.Height, gumpcomponent.Y + gumpcomponent.Height - 1) || Within(gumpcomponent.Y, gumpcomponent.Height - 1, this.Y))
 				return true;
 
 			return false;

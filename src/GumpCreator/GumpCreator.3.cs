@@ -37,14 +37,15 @@ namespace GumpCreator
             {
                 if (System.IO.File.Exists(saveFile.FileName))
                 {
-                    m_Gump = new Gump();
+                    Gump gump = new Gump();
 
-                    if (!m_Gump.Read(saveFile.FileName))
+                    if (!gump.Read(saveFile.FileName))
                     {
                         MessageBox.Show(this, "Error opening specified file.");
                         return;
                     }
 
+                    m_Gump = gump;
                     UpdatePropertyBox();
                     FillPropertyBar();
                     ResetCounters();

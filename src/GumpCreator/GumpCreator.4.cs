@@ -296,15 +296,17 @@ namespace GumpCreator
 
 			PaintPage(ActivePage, e);
 
+			Pen pen = new Pen(Color.Yellow, 2);
 			if (ActiveComponent == -1)
 			{
-				e.Graphics.DrawRectangle(new Pen(new SolidBrush(Color.Yellow), 2), 0, 0, gumpImage.Width-1, gumpImage.Height-1);
+				e.Graphics.DrawRectangle(pen, 0, 0, gumpImage.Width-1, gumpImage.Height-1);
 			}
 			else
 			{
 				GumpComponent gump = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
-				e.Graphics.DrawRectangle(new Pen(new SolidBrush(Color.Yellow), 2), gump.X, gump.Y, gump.Width-1, gump.Height-1);
+				e.Graphics.DrawRectangle(pen, gump.X, gump.Y, gump.Width-1, gump.Height-1);
 			}
+			pen.Dispose();
 		}
 
 		void PaintPage(int pagenumber, PaintEventArgs e)
@@ -342,6 +344,8 @@ namespace GumpCreator
 		void PaintImage(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
 			Bitmap image = Ultima.Gumps.GetGump(gumpcomponent.GumpID);
+			// An ID with no art, such as one half typed, draws nothing.
+			if (image == null) return;
 
 			if (gumpcomponent.Hue > 0)
 			{
@@ -354,35 +358,42 @@ namespace GumpCreator
 
 		void PaintButton(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
+			if (Ultima.Gumps.GetGump(gumpcomponent.NormalID) == null) return;
 			e.Graphics.DrawImage(Ultima.Gumps.GetGump(gumpcomponent.NormalID), gumpcomponent.X, gumpcomponent.Y);
 		}
 
 		void PaintCheckbox(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
+			if (Ultima.Gumps.GetGump(gumpcomponent.InitialState ? gumpcomponent.ActiveID : gumpcomponent.InactiveID) == null) return;
 			if (gumpcomponent.InitialState)
 				e.Graphics.DrawImage(Ultima.Gumps.GetGump(gumpcomponent.ActiveID), gumpcomponent.X, gumpcomponent.Y);
 			else
 				e.Graphics.DrawImage(Ultima.Gumps.GetGump(gumpcomponent.InactiveID), gumpcomponent.X, gumpcomponent.Y);
 		}
 
+		/// <summary>
+		/// The one font that the text parts are drawn in, made once instead of on every paint.
+		/// </summary>
+		static readonly Font TextFont = new Font("Microsoft Sans Serif", (float)8.25, FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
+
 		void PaintHtml(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
 			string text = gumpcomponent.Text;
 
 			if (gumpcomponent.Background)
-				e.Graphics.FillRectangle(new SolidBrush(Color.White), gumpcomponent.X, gumpcomponent.Y, gumpcomponent.Width, gumpcomponent.Height);
+				e.Graphics.FillRectangle(Brushes.White, gumpcomponent.X, gumpcomponent.Y, gumpcomponent.Width, gumpcomponent.Height);
 
 			if (gumpcomponent.Scrollbar)
-				e.Graphics.FillRectangle(new SolidBrush(Color.Gray), gumpcomponent.X + gumpcomponent.Width - 20, gumpcomponent.Y, 20, gumpcomponent.Height);
+				e.Graphics.FillRectangle(Brushes.Gray, gumpcomponent.X + gumpcomponent.Width - 20, gumpcomponent.Y, 20, gumpcomponent.Height);
 
-			e.Graphics.DrawString(text, new Font("Microsoft Sans Serif", (float)8.25, FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0))), new SolidBrush(gumpcomponent.Background ? Color.Black : Color.White), new Rectangle(gumpcomponent.X + 2, gumpcomponent.Y + 2, gumpcomponent.Width - 4, gumpcomponent.Height - 6));
+			e.Graphics.DrawString(text, TextFont, gumpcomponent.Background ? Brushes.Black : Brushes.White, new Rectangle(gumpcomponent.X + 2, gumpcomponent.Y + 2, gumpcomponent.Width - 4, gumpcomponent.Height - 6));
 		}
 
 		void PaintTextEntry(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
 			string text = gumpcomponent.Text;
-			e.Graphics.FillRectangle(new SolidBrush(Color.White), gumpcomponent.X, gumpcomponent.Y, gumpcomponent.Width, gumpcomponent.Height);
-			e.Graphics.DrawString(text, new Font("Microsoft Sans Serif", (float)8.25, FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0))), new SolidBrush(Color.Black), new Rectangle(gumpcomponent.X + 2, gumpcomponent.Y + 2, gumpcomponent.Width - 4, gumpcomponent.Height - 6));
+			e.Graphics.FillRectangle(Brushes.White, gumpcomponent.X, gumpcomponent.Y, gumpcomponent.Width, gumpcomponent.Height);
+			e.Graphics.DrawString(text, TextFont, Brushes.Black, new Rectangle(gumpcomponent.X + 2, gumpcomponent.Y + 2, gumpcomponent.Width - 4, gumpcomponent.Height - 6));
 		}
 
 		void PaintHtmlLocalized(GumpComponent gumpcomponent, PaintEventArgs e, bool localized)
@@ -390,18 +401,21 @@ namespace GumpCreator
 			string text = localized ? gumpcomponent.Number.ToString() : gumpcomponent.Text;
 
 			if (gumpcomponent.Background)
-				e.Graphics.FillRectangle(new SolidBrush(Color.White), gumpcomponent.X, gumpcomponent.Y, gumpcomponent.Width, gumpcomponent.Height);
+				e.Graphics.FillRectangle(Brushes.White, gumpcomponent.X, gumpcomponent.Y, gumpcomponent.Width, gumpcomponent.Height);
 			if (gumpcomponent.Scrollbar)
-				e.Graphics.FillRectangle(new SolidBrush(Color.Gray), gumpcomponent.X + gumpcomponent.Width - 20, gumpcomponent.Y, 20, gumpcomponent.Height);
+				e.Graphics.FillRectangle(Brushes.Gray, gumpcomponent.X + gumpcomponent.Width - 20, gumpcomponent.Y, 20, gumpcomponent.Height);
 
 			Ultima.Hue hue = Ultima.Hues.GetHue(gumpcomponent.Hue);
 
-			e.Graphics.DrawString(text, new Font("Microsoft Sans Serif", (float)8.25, FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0))), new SolidBrush((gumpcomponent.Hue >= 0) ? hue.GetColor(hue.Colors.Length-1) : Color.Black), new Rectangle(gumpcomponent.X + 2, gumpcomponent.Y + 2, gumpcomponent.Width - 4, gumpcomponent.Height - 6));
+			SolidBrush brush = new SolidBrush((gumpcomponent.Hue >= 0) ? hue.GetColor(hue.Colors.Length-1) : Color.Black);
+			e.Graphics.DrawString(text, TextFont, brush, new Rectangle(gumpcomponent.X + 2, gumpcomponent.Y + 2, gumpcomponent.Width - 4, gumpcomponent.Height - 6));
+			brush.Dispose();
 		}
 
 		void PaintTiled(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
 			Bitmap gumpimage = Ultima.Gumps.GetGump(gumpcomponent.GumpID);
+			if (gumpimage == null) return;
 			for (int xx = 0; xx < gumpcomponent.Width; xx += gumpimage.Width)
 			{
 				for (int yy = 0; yy < gumpcomponent.Height; yy += gumpimage.Height)
@@ -421,6 +435,7 @@ namespace GumpCreator
 		void PaintBackground(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
 			int start = gumpcomponent.GumpID;
+			if (Ultima.Gumps.GetGump(start) == null) return;
 			int top = start+1;
 			while (Ultima.Gumps.GetGump(top) == null)
 				top++;
@@ -521,7 +536,9 @@ namespace GumpCreator
 		{
 			Color alpharegion = Color.FromArgb(255, 224, 192);
 
-			e.Graphics.FillRectangle(new SolidBrush(alpharegion), gumpcomponent.X, gumpcomponent.Y, gumpcomponent.Width, gumpcomponent.Height);
+			SolidBrush brush = new SolidBrush(alpharegion);
+			e.Graphics.FillRectangle(brush, gumpcomponent.X, gumpcomponent.Y, gumpcomponent.Width, gumpcomponent.Height);
+			brush.Dispose();
 		}
 
 		void Name_Validated(object sender, System.EventArgs e)

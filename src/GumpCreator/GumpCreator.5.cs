@@ -392,12 +392,18 @@ namespace GumpCreator
         {
             Regex r = new Regex("^\\d*$");
             Control ctr = sender as Control;
+            int value;
 
-            if (!r.IsMatch((ctr as TextBox).Text) && (ctr as TextBox).Text != "")
+            // A box in view must hold a number that fits an ID, since the Validated handlers could
+            // not store an empty box or a larger number and the box would show a value that the
+            // component lacks. Closing the form validates every box, and those of other kinds of
+            // component are out of view and pass as they are.
+            if (ctr.Visible && (!r.IsMatch((ctr as TextBox).Text) || !int.TryParse((ctr as TextBox).Text, out value)))
             {
                 MessageBox.Show("Please enter a valid numeric value.");
                 (ctr as TextBox).SelectAll();
                 ctr.Focus();
+                e.Cancel = true;
             }
         }
 
@@ -763,7 +769,11 @@ namespace GumpCreator
         private void CreateScriptMenuItem_Click(object sender, System.EventArgs e)
         {
             Scripter scripter = new Scripter();
-            scripter.CreateScript(m_Gump);
+            if (!scripter.CreateScript(m_Gump))
+            {
+                MessageBox.Show("Error creating script file.");
+                return;
+            }
             MessageBox.Show(String.Format("Script file {0}.cs has been created", Safe(m_Gump.Name)));
         }
 
@@ -821,6 +831,7 @@ namespace GumpCreator
             TextEditor editor = new TextEditor();
             editor.SetDirections("Enter your custom coding that will be listed in the include section at the top of the script.\r\nFor example:  using My.Custom.Scripts;");
             editor.ShowDialog(this);
+            editor.Dispose();
             m_Gump.Includes = m_OriginalCode;
         }
 	}

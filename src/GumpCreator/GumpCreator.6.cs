@@ -36,6 +36,7 @@ namespace GumpCreator
             // Passing this as owner is required, since TextEditor casts Owner to GumpCreator to
             // read and write the lines; with no owner that access would throw.
             te.ShowDialog(this);
+            te.Dispose();
 
             // This runs only after the modal dialog closes. Cancel writes nothing to the owner, so
             // in that case the lines loaded above are stored back unchanged.
@@ -53,6 +54,7 @@ namespace GumpCreator
                 TextEditor te = new TextEditor();
                 te.SetDirections("Enter your custom coding that will appear in the beginning of the class definition.\r\nFor example:  int nextGumpLine = 80;");
                 te.ShowDialog(this);
+                te.Dispose();
 
                 m_Gump.InitializationCode = m_OriginalCode;
             }
@@ -67,6 +69,7 @@ namespace GumpCreator
                 TextEditor te = new TextEditor();
                 te.SetDirections("Enter your custom coding that will appear before the gump component is listed in the script.\r\nFor example:  gumpX = nextGumpLine;");
                 te.ShowDialog(this);
+                te.Dispose();
 
                 gc.InitializationCode = m_OriginalCode;
             }
@@ -83,6 +86,7 @@ namespace GumpCreator
                 TextEditor te = new TextEditor();
                 te.SetDirections("Enter your custom coding that will appear at the end of the class definition.\r\nFor example:  owner.SendMessage( \"Your gump has been drawn.\" );");
                 te.ShowDialog(this);
+                te.Dispose();
 
                 m_Gump.TerminatingCode = m_OriginalCode;
             }
@@ -95,6 +99,7 @@ namespace GumpCreator
                 TextEditor te = new TextEditor();
                 te.SetDirections("Enter your custom coding that will appear after the gump component is listed in the script.\r\nFor example:  nextGumpLine += 20;");
                 te.ShowDialog(this);
+                te.Dispose();
 
                 gc.TerminatingCode = m_OriginalCode;
             }
@@ -116,6 +121,7 @@ namespace GumpCreator
             TextEditor te = new TextEditor();
             te.SetDirections("Enter your custom coding that will appear in the OnResponse section for this component response.\r\nFor example:  m_Owner.SendMessage( \"Button pressed\" );");
             te.ShowDialog(this);
+            te.Dispose();
 
             gc.ResponseCode = m_OriginalCode;
 
@@ -447,12 +453,14 @@ namespace GumpCreator
                     Hue newHue = Hues.GetHue(i * 60 + j);
                     newHue.ApplyTo(currentHue, false);
                     e.Graphics.DrawImage(currentHue, i * 10, j * 8);
+                    currentHue.Dispose();
                     // A 9 by 7 rectangle drawn with a one-pixel pen covers exactly the 10 by 8
                     // pixels of the cell.
                     if (m_SelectedHue == (i * 60 + j))
-                        e.Graphics.DrawRectangle(new Pen(new SolidBrush(Color.White), 1), i * 10, j * 8, 9, 7);
+                        e.Graphics.DrawRectangle(Pens.White, i * 10, j * 8, 9, 7);
                 }
             }
+            hueMaker.Dispose();
         }
 
         private void hueBox_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)

@@ -7,7 +7,7 @@ namespace GumpCreator
 {
 	public class Scripter
 	{
-		public void CreateScript( Gump gump )
+		public bool CreateScript( Gump gump )
 		{
 			ArrayList CSScript = new ArrayList();
 			string[] CSUsings = new string[ 4 ] { "using System;", "using Server;", "using Server.Gumps;", "using Server.Network;"};
@@ -95,7 +95,9 @@ namespace GumpCreator
 			{
 				fs = null;
 				sw = null;
+				return false;
 			}
+			return true;
 		}
 
 		public void BuildPage( ArrayList sb, GumpPage page )
@@ -173,7 +175,7 @@ namespace GumpCreator
 							}
 							case ComponentType.Html:
 							{
-								Indent ( sb, string.Format( "AddHtml( gumpX, gumpY, {0}, {1}, {5}{2}{5}, {3}, {4} );", component.Width, component.Height, component.Text, component.Background.ToString().ToLower(), component.Scrollbar.ToString().ToLower(), (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
+								Indent ( sb, string.Format( "AddHtml( gumpX, gumpY, {0}, {1}, {5}{2}{5}, {3}, {4} );", component.Width, component.Height, LiteralText( component ), component.Background.ToString().ToLower(), component.Scrollbar.ToString().ToLower(), (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
 								break;
 							}
 							case ComponentType.HtmlLocalized:
@@ -186,12 +188,12 @@ namespace GumpCreator
 							}
 							case ComponentType.Label:
 							{
-								Indent( sb, string.Format( "AddLabel( gumpX, gumpY, {0}, {2}{1}{2} );", (component.Hue > 0 ? component.Hue.ToString () : "0" ),	component.Text, (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
+								Indent( sb, string.Format( "AddLabel( gumpX, gumpY, {0}, {2}{1}{2} );", (component.Hue > 0 ? component.Hue.ToString () : "0" ),	LiteralText( component ), (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
 								break;
 							}
 							case ComponentType.TextEntry:
 							{
-								Indent ( sb, string.Format( "AddTextEntry( gumpX, gumpY, {0}, {1}, {2}, {3}, {5}{4}{5} );", component.Width, component.Height, (component.Hue > 0 ? component.Hue.ToString() : "0" ), component.EntryID, component.Text, (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
+								Indent ( sb, string.Format( "AddTextEntry( gumpX, gumpY, {0}, {1}, {2}, {3}, {5}{4}{5} );", component.Width, component.Height, (component.Hue > 0 ? component.Hue.ToString() : "0" ), component.EntryID, LiteralText( component ), (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
 								TextResponses.Add( component.ResponseCode );
 								break;
 							}
@@ -264,6 +266,15 @@ namespace GumpCreator
 			}
 			indentLevel--;
 			Indent( sb, "}", indentLevel, 1 );
+		}
+
+		/// <summary>
+		/// Between embedded quotes the text is a string literal, so its backslashes and double
+		/// quotes are escaped; without them it is written as it stands, as code.
+		/// </summary>
+		public string LiteralText( GumpComponent component )
+		{
+			return component.EmbedQuotes ? component.Text.Replace( "\\", "\\\\" ).Replace( "\"", "\\\"" ) : component.Text;
 		}
 
 		public string Safe( string ip )

@@ -61,6 +61,8 @@ namespace GumpCreator.Tests
 			Assert.False(part.Overlaps(Part(page, 11, 0, 5, 5, 0)));
 			Assert.False(part.Overlaps(Part(page, 0, 11, 5, 5, 0)));
 			Assert.False(part.Overlaps(Part(page, -5, 0, 5, 5, 0)));
+			Assert.True(part.Overlaps(Part(page, -5, 5, 30, 2, 0)));
+			Assert.True(part.Overlaps(Part(page, 5, -5, 2, 30, 0)));
 		}
 
 		[Fact]
@@ -72,6 +74,9 @@ namespace GumpCreator.Tests
 			Part(page, 50, 50, 10, 10, 1);
 			part.BringToFront();
 			Assert.Equal(3, part.Z);
+			Part(page, -20, -20, 100, 100, 3);
+			part.BringToFront();
+			Assert.Equal(4, part.Z);
 
 			GumpPage apart = new GumpPage(new Gump());
 			GumpComponent lone = Part(apart, 0, 0, 10, 10, 0);

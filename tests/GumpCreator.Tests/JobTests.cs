@@ -93,6 +93,18 @@ namespace GumpCreator.Tests
 				Ui.Click(editor, "AddTextEntryMenuItem");
 				Assert.Equal(5, Ui.Component(editor, 2).EntryID);
 				Assert.Equal("textentry5", Ui.Component(editor, 2).Name);
+
+				// A file cut short, and one that is no design at all, are refused and the design
+				// being edited stays.
+				Gump editing = Ui.Design(editor);
+				File.WriteAllBytes(Path.Combine(folder, "short.uog"), File.ReadAllBytes(Path.Combine(folder, "newgump1.uog")).Take(40).ToArray());
+				File.WriteAllText(Path.Combine(folder, "notes.txt"), "not a design");
+				foreach (string name in new[] { "short.uog", "notes.txt" })
+				{
+					var said = Ui.Answer(() => Ui.Click(editor, "OpenMenuItem"), Ui.Reply(DialogResult.No), Ui.Choose(Path.Combine(folder, name)), Ui.Reply(DialogResult.OK));
+					Assert.Equal("Error opening specified file.", said.Last());
+					Assert.Same(editing, Ui.Design(editor));
+				}
 			}
 		}
 
@@ -118,6 +130,13 @@ namespace GumpCreator.Tests
 				Assert.Contains("AddButton( gumpX, gumpY, 0xFAE, 0xFB0, 1, GumpButtonType.Reply, 0 );", script);
 				Assert.Contains("public override void OnResponse( NetState state, RelayInfo info )", script);
 				Assert.Contains("case 1:", script);
+
+				// A script that cannot be written is reported, not announced.
+				Directory.CreateDirectory(Path.Combine(folder, "Blocked.cs"));
+				Ui.Select(editor, -1);
+				Ui.Get<TextBox>(editor, "nameBox").Text = "Blocked";
+				said = Ui.Answer(() => Ui.Click(editor, "CreateScriptMenuItem"), DialogResult.OK);
+				Assert.Equal(new[] { "Error creating script file." }, said);
 			}
 		}
 
@@ -298,8 +317,17 @@ namespace GumpCreator.Tests
 				TextBox buttonID = Ui.Get<TextBox>(editor, "buttonID");
 				buttonID.Text = "9a";
 				Assert.Equal(9, button.ButtonID);
-				var said = Ui.Answer(() => Ui.Call(editor, "Numerics_Validating", buttonID, new CancelEventArgs()), DialogResult.OK);
-				Assert.Equal(new[] { "Please enter a valid numeric value." }, said);
+				// An empty box, or a number too large for an ID, is refused as well, and a refusal
+				// keeps the user in the box.
+				foreach (string typed in new[] { "9a", "", "99999999999" })
+				{
+					buttonID.Text = typed;
+					CancelEventArgs leaving = new CancelEventArgs();
+					var said = Ui.Answer(() => Ui.Call(editor, "Numerics_Validating", buttonID, leaving), DialogResult.OK);
+					Assert.Equal(new[] { "Please enter a valid numeric value." }, said);
+					Assert.True(leaving.Cancel);
+				}
+				Assert.Equal(9, button.ButtonID);
 			}
 		}
 
@@ -397,6 +425,13 @@ namespace GumpCreator.Tests
 				Assert.Equal(0, editor.ActiveComponent);
 				Ui.Call(editor, "gumpImage_MouseDown", preview, new MouseEventArgs(MouseButtons.Left, 1, 600, 470, 0));
 				Assert.Equal(-1, editor.ActiveComponent);
+
+				// Art IDs with no image, as while one is being typed, draw nothing.
+				foreach (int i in new[] { 0, 1, 2 })
+					Ui.Component(editor, i).GumpID = 3000;
+				Ui.Component(editor, 4).NormalID = 3000;
+				Ui.Component(editor, 5).InactiveID = 3000;
+				Ui.Paint(preview);
 			}
 		}
 
@@ -431,6 +466,20 @@ namespace GumpCreator.Tests
 				});
 				Assert.Equal("100", Ui.Get<TextBox>(editor, "gumpID").Text);
 				Assert.Equal(100, Ui.Component(editor, 0).GumpID);
+
+				// A button's art 4014 is past the listed IDs, so nothing is selected and Select
+				// waits for a choice.
+				Ui.Click(editor, "AddButtonMenuItem");
+				Ui.Answer(() => Ui.Press(editor, "normalIDSelect"), dialog =>
+				{
+					ListBox list = Ui.Get<ListBox>(dialog, "gumpartIDs");
+					Ui.WaitFor(() => list.Items.Count > 0);
+					Assert.Equal(-1, list.SelectedIndex);
+					Ui.Press(dialog, "selectImage");
+					Assert.True(dialog.Visible);
+					Ui.Press(dialog, "cancelButton");
+				});
+				Assert.Equal(4014, Ui.Component(editor, 1).NormalID);
 			}
 		}
 

@@ -101,6 +101,19 @@ namespace GumpCreator.Tests
 			return seen;
 		}
 
+		/// <summary>
+		/// Answers the system's file dialog: types the path into its file name box and presses Open.
+		/// </summary>
+		public static Action<Form> Choose(string path)
+		{
+			return dialog =>
+			{
+				object fileDialog = dialog.GetType().GetField("owner", Any).GetValue(dialog);
+				((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(fileDialog)).Text = path;
+				dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+			};
+		}
+
 		public static List<string> Answer(Action action, DialogResult result)
 		{
 			return Answer(action, Reply(result));
