@@ -306,30 +306,30 @@ namespace GumpCreator
 		/// "3 Door Gump!", loses the spaces and "!" to become "3DoorGump", then becomes
 		/// "_3DoorGump".
 		/// </summary>
-		public string Safe(string ip)
+		public string Safe(string name)
 		{
 			// Return a valid gump name
-			ip = ip.Trim();
-			if (ip.Length == 0) return "NoName";
+			name = name.Trim();
+			if (name.Length == 0) return "NoName";
 
-			for (int i = 0; i < ip.Length; i++)
+			for (int i = 0; i < name.Length; i++)
 			{
-				if (!Char.IsLetterOrDigit(ip,i))
+				if (!Char.IsLetterOrDigit(name,i))
 				{
 					// Replace drops every copy of this character at once, and stepping i back
 					// re-checks the character that slid into this position.
-					ip = ip.Replace(ip[i].ToString(),"");
+					name = name.Replace(name[i].ToString(),"");
 					i--;
 				}
 			}
 			
-			if (ip.Length == 0) return "NoName";
+			if (name.Length == 0) return "NoName";
 
-			if (!Char.IsLetter(ip,0))
+			if (!Char.IsLetter(name,0))
 			{
-				ip = "_" + ip;
+				name = "_" + name;
 			}
-			return ip;
+			return name;
 		}
 		#endregion
 

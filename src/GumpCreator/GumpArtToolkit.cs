@@ -188,7 +188,7 @@ namespace GumpCreator
 			// This will display the gumpart IDs of the client
 			// in a list box so you can select one at will for use.
 
-			int caNum = ((GumpCreator)this.Owner).SelectedImage;
+			int selectedID = ((GumpCreator)this.Owner).SelectedImage;
 			int selectedIndex = -1;
 			((GumpCreator)this.Owner).SelectedImage = -1;
 
@@ -224,7 +224,7 @@ namespace GumpCreator
 			int totalGumpArt = ((GumpCreator)this.Owner).GumpArtArray.Count;
 			for (int i = 0; i < totalGumpArt; i++)
 			{
-				if ( ((GumpArt)this.list[i]).GumpID == caNum )
+				if ( ((GumpArt)this.list[i]).GumpID == selectedID )
 				{
 					selectedIndex = i;
 					// Moving i past the end stops the search at the first match; with no match the

@@ -634,13 +634,13 @@ namespace GumpCreator
             // drops Windows line endings. Example: a CR LF b becomes {a, b}, and an empty box
             // gives one empty string. The owner's array is replaced only here, so closing any
             // other way leaves it untouched.
-            string[] testSplit = codeEditor.Text.Split(Encoding.ASCII.GetChars(Encoding.ASCII.GetBytes("\n")), 9999);
+            string[] lines = codeEditor.Text.Split(Encoding.ASCII.GetChars(Encoding.ASCII.GetBytes("\n")), 9999);
 
-            ((GumpCreator)(Owner)).OriginalCode = new string[testSplit.Length];
+            ((GumpCreator)(Owner)).OriginalCode = new string[lines.Length];
 
-            for (int r = 0; r < testSplit.Length; r++)
+            for (int r = 0; r < lines.Length; r++)
             {
-                string s = testSplit[r];
+                string s = lines[r];
                 ((GumpCreator)(Owner)).OriginalCode[r] = s.Split(Encoding.ASCII.GetChars(Encoding.ASCII.GetBytes("\r")), 9999)[0];
             }
 

@@ -50,7 +50,7 @@ namespace GumpCreator
 			this.HelpMenu = new System.Windows.Forms.MenuItem();
 			this.AboutMenuItem = new System.Windows.Forms.MenuItem();
 			this.panel2 = new System.Windows.Forms.Panel();
-			this.EntryPanel2 = new System.Windows.Forms.Panel();
+			this.EntryIDPanel2 = new System.Windows.Forms.Panel();
 			this.entryID = new System.Windows.Forms.TextBox();
 			this.EntryIDPanel1 = new System.Windows.Forms.Panel();
 			this.label35 = new System.Windows.Forms.Label();
@@ -128,7 +128,7 @@ namespace GumpCreator
 			this.switchIDPanel1 = new System.Windows.Forms.Panel();
 			this.label17 = new System.Windows.Forms.Label();
 			this.initialStatePanel2 = new System.Windows.Forms.Panel();
-			this.initalState = new System.Windows.Forms.ComboBox();
+			this.initialState = new System.Windows.Forms.ComboBox();
 			this.initialStatePanel1 = new System.Windows.Forms.Panel();
 			this.label16 = new System.Windows.Forms.Label();
 			this.activeIDPanel2 = new System.Windows.Forms.Panel();
@@ -198,7 +198,7 @@ namespace GumpCreator
 			this.mousePosition = new System.Windows.Forms.Label();
 			this.panel1.SuspendLayout();
 			this.panel2.SuspendLayout();
-			this.EntryPanel2.SuspendLayout();
+			this.EntryIDPanel2.SuspendLayout();
 			this.EntryIDPanel1.SuspendLayout();
 			this.embedQuotesPanel2.SuspendLayout();
 			this.embedQuotesPanel1.SuspendLayout();
@@ -535,7 +535,7 @@ namespace GumpCreator
 			// 
 			this.panel2.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 			this.panel2.BackColor = System.Drawing.SystemColors.ActiveBorder;
-			this.panel2.Controls.Add(this.EntryPanel2);
+			this.panel2.Controls.Add(this.EntryIDPanel2);
 			this.panel2.Controls.Add(this.EntryIDPanel1);
 			this.panel2.Controls.Add(this.embedQuotesPanel2);
 			this.panel2.Controls.Add(this.embedQuotesPanel1);
@@ -611,15 +611,15 @@ namespace GumpCreator
 			this.panel2.Size = new System.Drawing.Size(184, 456);
 			this.panel2.TabIndex = 1;
 			// 
-			// EntryPanel2
+			// EntryIDPanel2
 			// 
-			this.EntryPanel2.BackColor = System.Drawing.Color.White;
-			this.EntryPanel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.EntryPanel2.Controls.Add(this.entryID);
-			this.EntryPanel2.Location = new System.Drawing.Point(91, 756);
-			this.EntryPanel2.Name = "EntryPanel2";
-			this.EntryPanel2.Size = new System.Drawing.Size(88, 22);
-			this.EntryPanel2.TabIndex = 35;
+			this.EntryIDPanel2.BackColor = System.Drawing.Color.White;
+			this.EntryIDPanel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.EntryIDPanel2.Controls.Add(this.entryID);
+			this.EntryIDPanel2.Location = new System.Drawing.Point(91, 756);
+			this.EntryIDPanel2.Name = "EntryIDPanel2";
+			this.EntryIDPanel2.Size = new System.Drawing.Size(88, 22);
+			this.EntryIDPanel2.TabIndex = 35;
 			// 
 			// entryID
 			// 
@@ -1441,25 +1441,25 @@ namespace GumpCreator
 			// 
 			this.initialStatePanel2.BackColor = System.Drawing.Color.White;
 			this.initialStatePanel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.initialStatePanel2.Controls.Add(this.initalState);
+			this.initialStatePanel2.Controls.Add(this.initialState);
 			this.initialStatePanel2.Location = new System.Drawing.Point(91, 366);
 			this.initialStatePanel2.Name = "initialStatePanel2";
 			this.initialStatePanel2.Size = new System.Drawing.Size(88, 22);
 			this.initialStatePanel2.TabIndex = 15;
 			// 
-			// initalState
+			// initialState
 			// 
-			this.initalState.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.initalState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.initalState.Items.AddRange(new object[] {
+			this.initialState.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.initialState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.initialState.Items.AddRange(new object[] {
 															 "Unchecked",
 															 "Checked"});
-			this.initalState.Location = new System.Drawing.Point(0, 0);
-			this.initalState.Name = "initalState";
-			this.initalState.Size = new System.Drawing.Size(86, 21);
-			this.initalState.TabIndex = 17;
-			this.initalState.TextChanged += new System.EventHandler(this.InitialState_SelectedIndexChanged);
-			this.initalState.SelectedIndexChanged += new System.EventHandler(this.InitialState_SelectedIndexChanged);
+			this.initialState.Location = new System.Drawing.Point(0, 0);
+			this.initialState.Name = "initialState";
+			this.initialState.Size = new System.Drawing.Size(86, 21);
+			this.initialState.TabIndex = 17;
+			this.initialState.TextChanged += new System.EventHandler(this.InitialState_SelectedIndexChanged);
+			this.initialState.SelectedIndexChanged += new System.EventHandler(this.InitialState_SelectedIndexChanged);
 			// 
 			// initialStatePanel1
 			// 
@@ -2205,7 +2205,7 @@ namespace GumpCreator
 			this.Text = "RunUO Gump Creator";
 			this.panel1.ResumeLayout(false);
 			this.panel2.ResumeLayout(false);
-			this.EntryPanel2.ResumeLayout(false);
+			this.EntryIDPanel2.ResumeLayout(false);
 			this.EntryIDPanel1.ResumeLayout(false);
 			this.embedQuotesPanel2.ResumeLayout(false);
 			this.embedQuotesPanel1.ResumeLayout(false);

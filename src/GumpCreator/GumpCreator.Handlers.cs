@@ -14,47 +14,47 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            int lastID = gump.GumpID;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            int lastID = component.GumpID;
 
             try
             {
-                gump.GumpID = Convert.ToInt32(gumpID.Text);
+                component.GumpID = Convert.ToInt32(gumpID.Text);
 
-                if (Gumps.GetGump(gump.GumpID) != null)
+                if (Gumps.GetGump(component.GumpID) != null)
                 {
-                    if (gump.Type == ComponentType.Image)
+                    if (component.Type == ComponentType.Image)
                     {
-                        gump.Width = (Gumps.GetGump(gump.GumpID)).Width;
-                        gump.Height = (Gumps.GetGump(gump.GumpID)).Height;
+                        component.Width = (Gumps.GetGump(component.GumpID)).Width;
+                        component.Height = (Gumps.GetGump(component.GumpID)).Height;
                         this.FillPropertyBar();
                     }
                 }
             }
             catch
             {
-                gump.GumpID = lastID;
-                gumpID.Text = gump.GumpID.ToString();
+                component.GumpID = lastID;
+                gumpID.Text = component.GumpID.ToString();
             }
             gumpImage.Refresh();
         }
 
         private void GumpIDSelect_Click(object sender, System.EventArgs e)
         {
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            m_SelectedImage = gump.GumpID;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            m_SelectedImage = component.GumpID;
 
             GumpArtToolkit gumpChooser = new GumpArtToolkit();
             gumpChooser.ShowDialog(this);
 
             if (m_SelectedImage > -1)
             {
-                gump.GumpID = m_SelectedImage;
+                component.GumpID = m_SelectedImage;
 
-                if (gump.Type == ComponentType.Image)
+                if (component.Type == ComponentType.Image)
                 {
-                    gump.Width = (Gumps.GetGump(m_SelectedImage)).Width;
-                    gump.Height = (Gumps.GetGump(m_SelectedImage)).Height;
+                    component.Width = (Gumps.GetGump(m_SelectedImage)).Width;
+                    component.Height = (Gumps.GetGump(m_SelectedImage)).Height;
                     this.FillPropertyBar();
                 }
 
@@ -68,39 +68,39 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            int lastID = gump.NormalID;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            int lastID = component.NormalID;
 
             try
             {
-                gump.NormalID = Convert.ToInt32(normalID.Text);
-                if (Gumps.GetGump(gump.NormalID) != null && gump.Type == ComponentType.Image)
+                component.NormalID = Convert.ToInt32(normalID.Text);
+                if (Gumps.GetGump(component.NormalID) != null && component.Type == ComponentType.Image)
                 {
-                    gump.Width = (Gumps.GetGump(gump.NormalID)).Width;
-                    gump.Height = (Gumps.GetGump(gump.NormalID)).Height;
+                    component.Width = (Gumps.GetGump(component.NormalID)).Width;
+                    component.Height = (Gumps.GetGump(component.NormalID)).Height;
                 }
             }
             catch
             {
-                gump.NormalID = lastID;
-                normalID.Text = gump.NormalID.ToString();
+                component.NormalID = lastID;
+                normalID.Text = component.NormalID.ToString();
             }
             gumpImage.Refresh();
         }
 
         private void NormalIDSelect_Click(object sender, System.EventArgs e)
         {
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            m_SelectedImage = gump.NormalID;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            m_SelectedImage = component.NormalID;
 
             GumpArtToolkit gumpChooser = new GumpArtToolkit();
             gumpChooser.ShowDialog(this);
 
             if (m_SelectedImage > -1)
             {
-                gump.NormalID = m_SelectedImage;
-                gump.Width = (Gumps.GetGump(m_SelectedImage)).Width;
-                gump.Height = (Gumps.GetGump(m_SelectedImage)).Height;
+                component.NormalID = m_SelectedImage;
+                component.Width = (Gumps.GetGump(m_SelectedImage)).Width;
+                component.Height = (Gumps.GetGump(m_SelectedImage)).Height;
                 normalID.Text = m_SelectedImage.ToString();
             }
             gumpImage.Refresh();
@@ -111,39 +111,39 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            int lastID = gump.PressedID;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            int lastID = component.PressedID;
 
             try
             {
-                gump.PressedID = Convert.ToInt32(pressedID.Text);
-                if (Gumps.GetGump(gump.PressedID) != null && gump.Type == ComponentType.Image)
+                component.PressedID = Convert.ToInt32(pressedID.Text);
+                if (Gumps.GetGump(component.PressedID) != null && component.Type == ComponentType.Image)
                 {
-                    gump.Width = (Gumps.GetGump(gump.PressedID)).Width;
-                    gump.Height = (Gumps.GetGump(gump.PressedID)).Height;
+                    component.Width = (Gumps.GetGump(component.PressedID)).Width;
+                    component.Height = (Gumps.GetGump(component.PressedID)).Height;
                 }
             }
             catch
             {
-                gump.PressedID = lastID;
-                pressedID.Text = gump.PressedID.ToString();
+                component.PressedID = lastID;
+                pressedID.Text = component.PressedID.ToString();
             }
             gumpImage.Refresh();
         }
 
         private void PressedIDSelect_Click(object sender, System.EventArgs e)
         {
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            m_SelectedImage = gump.PressedID;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            m_SelectedImage = component.PressedID;
 
             GumpArtToolkit gumpChooser = new GumpArtToolkit();
             gumpChooser.ShowDialog(this);
 
             if (m_SelectedImage > -1)
             {
-                gump.PressedID = m_SelectedImage;
-                gump.Width = (Gumps.GetGump(m_SelectedImage)).Width;
-                gump.Height = (Gumps.GetGump(m_SelectedImage)).Height;
+                component.PressedID = m_SelectedImage;
+                component.Width = (Gumps.GetGump(m_SelectedImage)).Width;
+                component.Height = (Gumps.GetGump(m_SelectedImage)).Height;
                 pressedID.Text = m_SelectedImage.ToString();
             }
             gumpImage.Refresh();
@@ -154,11 +154,11 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
 
             try
             {
-                gump.ButtonID = Convert.ToInt32(buttonID.Text);
+                component.ButtonID = Convert.ToInt32(buttonID.Text);
             }
             catch
             {
@@ -171,8 +171,8 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            gump.ButtonType = (GumpButtonType)buttonType.SelectedIndex;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            component.ButtonType = (GumpButtonType)buttonType.SelectedIndex;
             gumpImage.Refresh();
         }
 
@@ -181,11 +181,11 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
 
             try
             {
-                gump.Param = Convert.ToInt32(param.Text);
+                component.Param = Convert.ToInt32(param.Text);
             }
             catch
             {
@@ -198,39 +198,39 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            int lastID = gump.InactiveID;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            int lastID = component.InactiveID;
 
             try
             {
-                gump.InactiveID = Convert.ToInt32(inactiveID.Text);
-                if (Gumps.GetGump(gump.InactiveID) != null && gump.Type == ComponentType.Image)
+                component.InactiveID = Convert.ToInt32(inactiveID.Text);
+                if (Gumps.GetGump(component.InactiveID) != null && component.Type == ComponentType.Image)
                 {
-                    gump.Width = (Gumps.GetGump(gump.InactiveID)).Width;
-                    gump.Height = (Gumps.GetGump(gump.InactiveID)).Height;
+                    component.Width = (Gumps.GetGump(component.InactiveID)).Width;
+                    component.Height = (Gumps.GetGump(component.InactiveID)).Height;
                 }
             }
             catch
             {
-                gump.InactiveID = lastID;
-                inactiveID.Text = gump.InactiveID.ToString();
+                component.InactiveID = lastID;
+                inactiveID.Text = component.InactiveID.ToString();
             }
             gumpImage.Refresh();
         }
 
         private void InactiveIDSelect_Click(object sender, System.EventArgs e)
         {
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            m_SelectedImage = gump.InactiveID;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            m_SelectedImage = component.InactiveID;
 
             GumpArtToolkit gumpChooser = new GumpArtToolkit();
             gumpChooser.ShowDialog(this);
 
             if (m_SelectedImage > -1)
             {
-                gump.InactiveID = m_SelectedImage;
-                gump.Width = (Gumps.GetGump(m_SelectedImage)).Width;
-                gump.Height = (Gumps.GetGump(m_SelectedImage)).Height;
+                component.InactiveID = m_SelectedImage;
+                component.Width = (Gumps.GetGump(m_SelectedImage)).Width;
+                component.Height = (Gumps.GetGump(m_SelectedImage)).Height;
                 inactiveID.Text = m_SelectedImage.ToString();
             }
             gumpImage.Refresh();
@@ -241,39 +241,39 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            int lastID = gump.ActiveID;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            int lastID = component.ActiveID;
 
             try
             {
-                gump.ActiveID = Convert.ToInt32(activeID.Text);
-                if (Gumps.GetGump(gump.ActiveID) != null && gump.Type == ComponentType.Image)
+                component.ActiveID = Convert.ToInt32(activeID.Text);
+                if (Gumps.GetGump(component.ActiveID) != null && component.Type == ComponentType.Image)
                 {
-                    gump.Width = (Gumps.GetGump(gump.ActiveID)).Width;
-                    gump.Height = (Gumps.GetGump(gump.ActiveID)).Height;
+                    component.Width = (Gumps.GetGump(component.ActiveID)).Width;
+                    component.Height = (Gumps.GetGump(component.ActiveID)).Height;
                 }
             }
             catch
             {
-                gump.ActiveID = lastID;
-                activeID.Text = gump.ActiveID.ToString();
+                component.ActiveID = lastID;
+                activeID.Text = component.ActiveID.ToString();
             }
             gumpImage.Refresh();
         }
 
         private void ActiveIDSelect_Click(object sender, System.EventArgs e)
         {
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            m_SelectedImage = gump.ActiveID;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            m_SelectedImage = component.ActiveID;
 
             GumpArtToolkit gumpChooser = new GumpArtToolkit();
             gumpChooser.ShowDialog(this);
 
             if (m_SelectedImage > -1)
             {
-                gump.ActiveID = m_SelectedImage;
-                gump.Width = (Gumps.GetGump(m_SelectedImage)).Width;
-                gump.Height = (Gumps.GetGump(m_SelectedImage)).Height;
+                component.ActiveID = m_SelectedImage;
+                component.Width = (Gumps.GetGump(m_SelectedImage)).Width;
+                component.Height = (Gumps.GetGump(m_SelectedImage)).Height;
                 activeID.Text = m_SelectedImage.ToString();
             }
             gumpImage.Refresh();
@@ -284,8 +284,8 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            gump.InitialState = (initalState.SelectedIndex == 1);
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            component.InitialState = (initialState.SelectedIndex == 1);
             gumpImage.Refresh();
         }
 
@@ -294,11 +294,11 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
 
             try
             {
-                gump.SwitchID = Convert.ToInt32(switchID.Text);
+                component.SwitchID = Convert.ToInt32(switchID.Text);
             }
             catch
             {
@@ -310,11 +310,11 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
 
             try
             {
-                gump.EntryID = Convert.ToInt32(entryID.Text);
+                component.EntryID = Convert.ToInt32(entryID.Text);
             }
             catch
             {
@@ -326,8 +326,8 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            gump.Text = text.Text;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            component.Text = text.Text;
             gumpImage.Refresh();
         }
 
@@ -336,8 +336,8 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            gump.Background = (background.SelectedIndex == 1);
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            component.Background = (background.SelectedIndex == 1);
             gumpImage.Refresh();
         }
 
@@ -346,8 +346,8 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            gump.Scrollbar = (scrollBar.SelectedIndex == 1);
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            component.Scrollbar = (scrollBar.SelectedIndex == 1);
             gumpImage.Refresh();
         }
 
@@ -356,11 +356,11 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
 
             try
             {
-                gump.Number = Convert.ToInt32(localizedNumber.Text);
+                component.Number = Convert.ToInt32(localizedNumber.Text);
             }
             catch
             {
@@ -439,19 +439,19 @@ namespace GumpCreator
         private void AddImageMenuItem_Click(object sender, System.EventArgs e)
         {
             componentCombo.Focus();
-            GumpComponent gump = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
-            gump.Name = "image" + m_ImageNumber.ToString();
-            gump.Type = ComponentType.Image;
-            gump.X = 0;
-            gump.Y = 0;
-            gump.Width = (Gumps.GetGump(0)).Width;
-            gump.Height = (Gumps.GetGump(0)).Height;
-            gump.GumpID = 0;
-            gump.Hue = 0;
-            gump.BringToFront();
+            GumpComponent component = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
+            component.Name = "image" + m_ImageNumber.ToString();
+            component.Type = ComponentType.Image;
+            component.X = 0;
+            component.Y = 0;
+            component.Width = (Gumps.GetGump(0)).Width;
+            component.Height = (Gumps.GetGump(0)).Height;
+            component.GumpID = 0;
+            component.Hue = 0;
+            component.BringToFront();
             m_ImageNumber++;
 
-            m_Gump.AddComponent(ActivePage, gump);
+            m_Gump.AddComponent(ActivePage, component);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
         }
@@ -480,19 +480,19 @@ namespace GumpCreator
         private void AddTiledMenuItem_Click(object sender, System.EventArgs e)
         {
             componentCombo.Focus();
-            GumpComponent gump = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
-            gump.Name = "tiledimage" + m_TiledNumber.ToString();
-            gump.Type = ComponentType.TiledImage;
-            gump.X = 0;
-            gump.Y = 0;
-            gump.Width = (Gumps.GetGump(0)).Width * 2;
-            gump.Height = (Gumps.GetGump(0)).Height * 2;
-            gump.GumpID = 0;
-            gump.Hue = 0;
-            gump.BringToFront();
+            GumpComponent component = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
+            component.Name = "tiledimage" + m_TiledNumber.ToString();
+            component.Type = ComponentType.TiledImage;
+            component.X = 0;
+            component.Y = 0;
+            component.Width = (Gumps.GetGump(0)).Width * 2;
+            component.Height = (Gumps.GetGump(0)).Height * 2;
+            component.GumpID = 0;
+            component.Hue = 0;
+            component.BringToFront();
             m_TiledNumber++;
 
-            m_Gump.AddComponent(ActivePage, gump);
+            m_Gump.AddComponent(ActivePage, component);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
         }
@@ -500,19 +500,19 @@ namespace GumpCreator
         private void AddBackgroundMenuItem_Click(object sender, System.EventArgs e)
         {
             componentCombo.Focus();
-            GumpComponent gump = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
-            gump.Name = "background" + m_BackgroundNumber.ToString();
-            gump.Type = ComponentType.Background;
-            gump.X = 0;
-            gump.Y = 0;
-            gump.Width = (Gumps.GetGump(0)).Width * 2;
-            gump.Height = (Gumps.GetGump(0)).Height * 2;
-            gump.GumpID = 83;
-            gump.Hue = 0;
-            gump.SendToBack();
+            GumpComponent component = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
+            component.Name = "background" + m_BackgroundNumber.ToString();
+            component.Type = ComponentType.Background;
+            component.X = 0;
+            component.Y = 0;
+            component.Width = (Gumps.GetGump(0)).Width * 2;
+            component.Height = (Gumps.GetGump(0)).Height * 2;
+            component.GumpID = 83;
+            component.Hue = 0;
+            component.SendToBack();
             m_BackgroundNumber++;
 
-            m_Gump.AddComponent(ActivePage, gump);
+            m_Gump.AddComponent(ActivePage, component);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
         }
@@ -520,17 +520,17 @@ namespace GumpCreator
         private void AddAlphaMenuItem_Click(object sender, System.EventArgs e)
         {
             componentCombo.Focus();
-            GumpComponent gump = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
-            gump.Name = "alpharegion" + m_AlphaNumber.ToString();
-            gump.Type = ComponentType.AlphaRegion;
-            gump.X = 0;
-            gump.Y = 0;
-            gump.Width = 100;
-            gump.Height = 100;
-            gump.BringToFront();
+            GumpComponent component = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
+            component.Name = "alpharegion" + m_AlphaNumber.ToString();
+            component.Type = ComponentType.AlphaRegion;
+            component.X = 0;
+            component.Y = 0;
+            component.Width = 100;
+            component.Height = 100;
+            component.BringToFront();
             m_AlphaNumber++;
 
-            m_Gump.AddComponent(ActivePage, gump);
+            m_Gump.AddComponent(ActivePage, component);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
         }
@@ -540,8 +540,8 @@ namespace GumpCreator
             if (ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            gump.BringToFront();
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            component.BringToFront();
             FillPropertyBar();
             gumpImage.Refresh();
         }
@@ -551,8 +551,8 @@ namespace GumpCreator
             if (ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            gump.SendToBack();
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            component.SendToBack();
             FillPropertyBar();
             gumpImage.Refresh();
         }
@@ -614,22 +614,22 @@ namespace GumpCreator
         private void AddButtonMenuItem_Click(object sender, System.EventArgs e)
         {
             componentCombo.Focus();
-            GumpComponent gump = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
-            gump.Name = "button" + m_ButtonNumber.ToString();
-            gump.Type = ComponentType.Button;
-            gump.X = 0;
-            gump.Y = 0;
-            gump.Width = (Gumps.GetGump(4014)).Width;
-            gump.Height = (Gumps.GetGump(4014)).Height;
-            gump.NormalID = 4014;
-            gump.PressedID = 4016;
-            gump.ButtonID = m_ButtonNumber;
-            gump.ButtonType = GumpButtonType.Reply;
-            gump.Param = 0;
-            gump.BringToFront();
+            GumpComponent component = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
+            component.Name = "button" + m_ButtonNumber.ToString();
+            component.Type = ComponentType.Button;
+            component.X = 0;
+            component.Y = 0;
+            component.Width = (Gumps.GetGump(4014)).Width;
+            component.Height = (Gumps.GetGump(4014)).Height;
+            component.NormalID = 4014;
+            component.PressedID = 4016;
+            component.ButtonID = m_ButtonNumber;
+            component.ButtonType = GumpButtonType.Reply;
+            component.Param = 0;
+            component.BringToFront();
             m_ButtonNumber++;
 
-            m_Gump.AddComponent(ActivePage, gump);
+            m_Gump.AddComponent(ActivePage, component);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -638,21 +638,21 @@ namespace GumpCreator
         private void AddCheckboxMenuItem_Click(object sender, System.EventArgs e)
         {
             componentCombo.Focus();
-            GumpComponent gump = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
-            gump.Name = "checkbox" + m_CheckNumber.ToString();
-            gump.Type = ComponentType.Check;
-            gump.X = 0;
-            gump.Y = 0;
-            gump.Width = (Gumps.GetGump(2152)).Width;
-            gump.Height = (Gumps.GetGump(2152)).Height;
-            gump.InactiveID = 2152;
-            gump.ActiveID = 2154;
-            gump.InitialState = false;
-            gump.SwitchID = 100 + m_CheckNumber;
-            gump.BringToFront();
+            GumpComponent component = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
+            component.Name = "checkbox" + m_CheckNumber.ToString();
+            component.Type = ComponentType.Check;
+            component.X = 0;
+            component.Y = 0;
+            component.Width = (Gumps.GetGump(2152)).Width;
+            component.Height = (Gumps.GetGump(2152)).Height;
+            component.InactiveID = 2152;
+            component.ActiveID = 2154;
+            component.InitialState = false;
+            component.SwitchID = 100 + m_CheckNumber;
+            component.BringToFront();
             m_CheckNumber++;
 
-            m_Gump.AddComponent(ActivePage, gump);
+            m_Gump.AddComponent(ActivePage, component);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -661,21 +661,21 @@ namespace GumpCreator
         private void AddRadioMenuItem_Click(object sender, System.EventArgs e)
         {
             componentCombo.Focus();
-            GumpComponent gump = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
-            gump.Name = "radio" + m_RadioNumber.ToString();
-            gump.Type = ComponentType.Radio;
-            gump.X = 0;
-            gump.Y = 0;
-            gump.Width = (Gumps.GetGump(2472)).Width;
-            gump.Height = (Gumps.GetGump(2472)).Height;
-            gump.InactiveID = 2472;
-            gump.ActiveID = 2473;
-            gump.InitialState = false;
-            gump.SwitchID = 1000 + m_RadioNumber;
-            gump.BringToFront();
+            GumpComponent component = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
+            component.Name = "radio" + m_RadioNumber.ToString();
+            component.Type = ComponentType.Radio;
+            component.X = 0;
+            component.Y = 0;
+            component.Width = (Gumps.GetGump(2472)).Width;
+            component.Height = (Gumps.GetGump(2472)).Height;
+            component.InactiveID = 2472;
+            component.ActiveID = 2473;
+            component.InitialState = false;
+            component.SwitchID = 1000 + m_RadioNumber;
+            component.BringToFront();
             m_RadioNumber++;
 
-            m_Gump.AddComponent(ActivePage, gump);
+            m_Gump.AddComponent(ActivePage, component);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -684,20 +684,20 @@ namespace GumpCreator
         private void AddHTMLMenuItem_Click(object sender, System.EventArgs e)
         {
             componentCombo.Focus();
-            GumpComponent gump = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
-            gump.Name = "htmltext" + m_HtmlNumber.ToString();
-            gump.Type = ComponentType.Html;
-            gump.X = 0;
-            gump.Y = 0;
-            gump.Width = 200;
-            gump.Height = 20;
-            gump.Text = gump.Name;
-            gump.Background = false;
-            gump.Scrollbar = false;
-            gump.BringToFront();
+            GumpComponent component = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
+            component.Name = "htmltext" + m_HtmlNumber.ToString();
+            component.Type = ComponentType.Html;
+            component.X = 0;
+            component.Y = 0;
+            component.Width = 200;
+            component.Height = 20;
+            component.Text = component.Name;
+            component.Background = false;
+            component.Scrollbar = false;
+            component.BringToFront();
             m_HtmlNumber++;
 
-            m_Gump.AddComponent(ActivePage, gump);
+            m_Gump.AddComponent(ActivePage, component);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -706,20 +706,20 @@ namespace GumpCreator
         private void AddLocalizedMenuItem_Click(object sender, System.EventArgs e)
         {
             componentCombo.Focus();
-            GumpComponent gump = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
-            gump.Name = "htmllocalized" + m_LocalizedNumber.ToString();
-            gump.Type = ComponentType.HtmlLocalized;
-            gump.X = 0;
-            gump.Y = 0;
-            gump.Width = 200;
-            gump.Height = 20;
-            gump.Number = 1000000;
-            gump.Background = false;
-            gump.Scrollbar = false;
-            gump.BringToFront();
+            GumpComponent component = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
+            component.Name = "htmllocalized" + m_LocalizedNumber.ToString();
+            component.Type = ComponentType.HtmlLocalized;
+            component.X = 0;
+            component.Y = 0;
+            component.Width = 200;
+            component.Height = 20;
+            component.Number = 1000000;
+            component.Background = false;
+            component.Scrollbar = false;
+            component.BringToFront();
             m_LocalizedNumber++;
 
-            m_Gump.AddComponent(ActivePage, gump);
+            m_Gump.AddComponent(ActivePage, component);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -728,18 +728,18 @@ namespace GumpCreator
         private void AddLabelMenuItem_Click(object sender, System.EventArgs e)
         {
             componentCombo.Focus();
-            GumpComponent gump = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
-            gump.Name = "label" + m_LabelNumber.ToString();
-            gump.Type = ComponentType.Label;
-            gump.X = 0;
-            gump.Y = 0;
-            gump.Width = 200;
-            gump.Height = 20;
-            gump.Text = gump.Name;
-            gump.BringToFront();
+            GumpComponent component = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
+            component.Name = "label" + m_LabelNumber.ToString();
+            component.Type = ComponentType.Label;
+            component.X = 0;
+            component.Y = 0;
+            component.Width = 200;
+            component.Height = 20;
+            component.Text = component.Name;
+            component.BringToFront();
             m_LabelNumber++;
 
-            m_Gump.AddComponent(ActivePage, gump);
+            m_Gump.AddComponent(ActivePage, component);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -748,19 +748,19 @@ namespace GumpCreator
         private void AddTextEntryMenuItem_Click(object sender, System.EventArgs e)
         {
             componentCombo.Focus();
-            GumpComponent gump = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
-            gump.Name = "textentry" + m_TextEntryNumber.ToString();
-            gump.Type = ComponentType.TextEntry;
-            gump.X = 0;
-            gump.Y = 0;
-            gump.Width = 200;
-            gump.Height = 20;
-            gump.Text = gump.Name;
-            gump.EntryID = m_TextEntryNumber;
-            gump.BringToFront();
+            GumpComponent component = new GumpComponent((m_Gump.Pages[ActivePage] as GumpPage));
+            component.Name = "textentry" + m_TextEntryNumber.ToString();
+            component.Type = ComponentType.TextEntry;
+            component.X = 0;
+            component.Y = 0;
+            component.Width = 200;
+            component.Height = 20;
+            component.Text = component.Name;
+            component.EntryID = m_TextEntryNumber;
+            component.BringToFront();
             m_TextEntryNumber++;
 
-            m_Gump.AddComponent(ActivePage, gump);
+            m_Gump.AddComponent(ActivePage, component);
             BuildComponentCombo(true);
             componentCombo.SelectedIndex = componentCombo.Items.Count - 1;
             gumpImage.Refresh();
@@ -782,22 +782,22 @@ namespace GumpCreator
             if (m_ManualUpdate || ActiveComponent == -1)
                 return;
 
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            gump.Hue = (int)hue.Value;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            component.Hue = (int)hue.Value;
             gumpImage.Refresh();
         }
 
         private void hueSelectButton_Click(object sender, System.EventArgs e)
         {
-            GumpComponent gump = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
-            m_SelectedHue = gump.Hue;
+            GumpComponent component = (GumpComponent)(m_Gump.Pages[ActivePage] as GumpPage).Components[ActiveComponent];
+            m_SelectedHue = component.Hue;
 
             HuePicker huePicker = new HuePicker();
             huePicker.ShowDialog(this);
 
             if (m_SelectedHue > -1)
             {
-                gump.Hue = m_SelectedHue;
+                component.Hue = m_SelectedHue;
                 this.FillPropertyBar();
             }
             gumpImage.Refresh();

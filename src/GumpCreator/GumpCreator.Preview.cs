@@ -12,21 +12,21 @@ namespace GumpCreator
 		{
 			m_ManualUpdate = true;
 
-			GumpComponent gump = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
+			GumpComponent component = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
 
-			nameBox.Text = gump.Name;
-			xPosition.Value = gump.X;
-			yPosition.Value = gump.Y;
-			zPosition.Value = gump.Z;
-			width.Value = gump.Width;
-			height.Value = gump.Height;
+			nameBox.Text = component.Name;
+			xPosition.Value = component.X;
+			yPosition.Value = component.Y;
+			zPosition.Value = component.Z;
+			width.Value = component.Width;
+			height.Value = component.Height;
 
-			localizedNumber.Text = gump.Number.ToString();
+			localizedNumber.Text = component.Number.ToString();
 
-			background.SelectedIndex = gump.Background ? 1 : 0;
-			scrollBar.SelectedIndex = gump.Scrollbar ? 1 : 0;
+			background.SelectedIndex = component.Background ? 1 : 0;
+			scrollBar.SelectedIndex = component.Scrollbar ? 1 : 0;
 
-			hue.Value = gump.Hue;
+			hue.Value = component.Hue;
 
 			HidePanels();
 			zPanel1.Visible = true;
@@ -75,18 +75,18 @@ namespace GumpCreator
 		{
 			m_ManualUpdate = true;
 
-			GumpComponent gump = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
+			GumpComponent component = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
 
-			nameBox.Text = gump.Name;
-			xPosition.Value = gump.X;
-			yPosition.Value = gump.Y;
-			zPosition.Value = gump.Z;
-			width.Value = gump.Width;
-			height.Value = gump.Height;
+			nameBox.Text = component.Name;
+			xPosition.Value = component.X;
+			yPosition.Value = component.Y;
+			zPosition.Value = component.Z;
+			width.Value = component.Width;
+			height.Value = component.Height;
 
-			text.Text = gump.Text;
-			hue.Value = gump.Hue;
-			embedQuotes.SelectedIndex = gump.EmbedQuotes ? 1 : 0;
+			text.Text = component.Text;
+			hue.Value = component.Hue;
+			embedQuotes.SelectedIndex = component.EmbedQuotes ? 1 : 0;
 
 			HidePanels();
 			zPanel1.Visible = true;
@@ -131,19 +131,19 @@ namespace GumpCreator
 		{
 			m_ManualUpdate = true;
 
-			GumpComponent gump = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
+			GumpComponent component = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
 
-			nameBox.Text = gump.Name;
-			xPosition.Value = gump.X;
-			yPosition.Value = gump.Y;
-			zPosition.Value = gump.Z;
-			width.Value = gump.Width;
-			height.Value = gump.Height;
+			nameBox.Text = component.Name;
+			xPosition.Value = component.X;
+			yPosition.Value = component.Y;
+			zPosition.Value = component.Z;
+			width.Value = component.Width;
+			height.Value = component.Height;
 
-			entryID.Text = gump.EntryID.ToString();
-			text.Text = gump.Text;
-			hue.Value = gump.Hue;
-			embedQuotes.SelectedIndex = gump.EmbedQuotes ? 1 : 0;
+			entryID.Text = component.EntryID.ToString();
+			text.Text = component.Text;
+			hue.Value = component.Hue;
+			embedQuotes.SelectedIndex = component.EmbedQuotes ? 1 : 0;
 
 			HidePanels();
 			zPanel1.Visible = true;
@@ -156,7 +156,7 @@ namespace GumpCreator
 			heightPanel2.Visible = true;
 
 			EntryIDPanel1.Visible = true;
-			EntryPanel2.Visible = true;
+			EntryIDPanel2.Visible = true;
 
 			textPanel1.Visible = true;
 			textPanel2.Visible = true;
@@ -179,7 +179,7 @@ namespace GumpCreator
 			zPanel1.Top = 135; zPanel2.Top = 135;
 			widthPanel1.Top = 156; widthPanel2.Top = 156;
 			heightPanel1.Top = 177; heightPanel2.Top = 177;
-			EntryIDPanel1.Top = 198; EntryPanel2.Top = 198;
+			EntryIDPanel1.Top = 198; EntryIDPanel2.Top = 198;
 			textPanel1.Top = 219; textPanel2.Top = 219;
 			huePanel1.Top = 240; huePanel2.Top = 240;
 			initializationPanel1.Top = 261; initializationPanel2.Top = 261;
@@ -286,7 +286,7 @@ namespace GumpCreator
 			embedQuotesPanel2.Visible = false;
 
 			EntryIDPanel1.Visible = false;
-			EntryPanel2.Visible = false;
+			EntryIDPanel2.Visible = false;
 		}
 
 		void gumpImage_Paint(object sender, PaintEventArgs e)
@@ -303,8 +303,8 @@ namespace GumpCreator
 			}
 			else
 			{
-				GumpComponent gump = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
-				e.Graphics.DrawRectangle(pen, gump.X, gump.Y, gump.Width-1, gump.Height-1);
+				GumpComponent component = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
+				e.Graphics.DrawRectangle(pen, component.X, component.Y, component.Width-1, component.Height-1);
 			}
 			pen.Dispose();
 		}
@@ -318,23 +318,23 @@ namespace GumpCreator
 			{
 				for (int j = 0; j < page.Components.Count; j++)
 				{
-					GumpComponent gump = page.Components[j] as GumpComponent;
+					GumpComponent component = page.Components[j] as GumpComponent;
 
-					if (gump.Z == i)
+					if (component.Z == i)
 					{
-						switch(gump.Type)
+						switch(component.Type)
 						{
-							case ComponentType.Image: PaintImage(gump, e); break;
-							case ComponentType.TiledImage: PaintTiled(gump, e); break;
-							case ComponentType.Background: PaintBackground(gump, e); break;
-							case ComponentType.AlphaRegion: PaintAlphaRegion(gump, e); break;
-							case ComponentType.Button: PaintButton(gump, e); break;
-							case ComponentType.Check: PaintCheckbox(gump, e); break;
-							case ComponentType.Radio: PaintCheckbox(gump, e); break;
-							case ComponentType.Html: PaintHtml(gump, e); break;
-							case ComponentType.HtmlLocalized: PaintHtmlLocalized(gump, e, true); break;
-							case ComponentType.Label: PaintHtmlLocalized(gump, e, false); break;
-							case ComponentType.TextEntry: PaintTextEntry(gump, e); break;
+							case ComponentType.Image: PaintImage(component, e); break;
+							case ComponentType.TiledImage: PaintTiled(component, e); break;
+							case ComponentType.Background: PaintBackground(component, e); break;
+							case ComponentType.AlphaRegion: PaintAlphaRegion(component, e); break;
+							case ComponentType.Button: PaintButton(component, e); break;
+							case ComponentType.Check: PaintCheckbox(component, e); break;
+							case ComponentType.Radio: PaintCheckbox(component, e); break;
+							case ComponentType.Html: PaintHtml(component, e); break;
+							case ComponentType.HtmlLocalized: PaintHtmlLocalized(component, e, true); break;
+							case ComponentType.Label: PaintHtmlLocalized(component, e, false); break;
+							case ComponentType.TextEntry: PaintTextEntry(component, e); break;
 						}
 					}
 				}
@@ -553,8 +553,8 @@ namespace GumpCreator
 			}
 			else
 			{
-				GumpComponent gump = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
-				gump.Name = nameBox.Text;
+				GumpComponent component = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
+				component.Name = nameBox.Text;
 			}
 
 			BuildComponentCombo(false);
@@ -572,10 +572,10 @@ namespace GumpCreator
 			}
 			else
 			{
-				GumpComponent gump = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
-				gump.X = (int)xPosition.Value;
-				gump.Y = (int)yPosition.Value;
-				gump.Z = (int)zPosition.Value;
+				GumpComponent component = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
+				component.X = (int)xPosition.Value;
+				component.Y = (int)yPosition.Value;
+				component.Z = (int)zPosition.Value;
 			}
 
 			gumpImage.Refresh();
@@ -586,9 +586,9 @@ namespace GumpCreator
 			if (m_ManualUpdate || ActiveComponent == -1) 
 				return;
 
-			GumpComponent gump = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
-			gump.Width = (int)width.Value;
-			gump.Height = (int)height.Value;
+			GumpComponent component = ((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent] as GumpComponent;
+			component.Width = (int)width.Value;
+			component.Height = (int)height.Value;
 
 			gumpImage.Refresh();
 		}

@@ -28,18 +28,18 @@ namespace GumpCreator
             if (CheckSave())
                 SaveGump();
 
-            OpenFileDialog saveFile = new OpenFileDialog();
-            saveFile.Filter = "UO Gump Creator Files (*.uog)|*.uog|All Files (*.*)|*.*";                        
-            saveFile.DefaultExt = "uog";
-            saveFile.ShowDialog();
+            OpenFileDialog openFile = new OpenFileDialog();
+            openFile.Filter = "UO Gump Creator Files (*.uog)|*.uog|All Files (*.*)|*.*";                        
+            openFile.DefaultExt = "uog";
+            openFile.ShowDialog();
 
-            if (saveFile.FileName != "")
+            if (openFile.FileName != "")
             {
-                if (System.IO.File.Exists(saveFile.FileName))
+                if (System.IO.File.Exists(openFile.FileName))
                 {
                     Gump gump = new Gump();
 
-                    if (!gump.Read(saveFile.FileName))
+                    if (!gump.Read(openFile.FileName))
                     {
                         MessageBox.Show(this, "Error opening specified file.");
                         return;
@@ -99,29 +99,29 @@ namespace GumpCreator
             System.Windows.Forms.MessageBox.Show(string.Format("Gump saved to {0}.uog", Safe(m_Gump.Name)));
         }
 
-        public string Safe(string ip)
+        public string Safe(string name)
         {
-            ip = ip.Trim();
+            name = name.Trim();
 
-            if (ip.Length == 0)
+            if (name.Length == 0)
                 return "NoName";
 
-            for (int i = 0; i < ip.Length; ++i)
+            for (int i = 0; i < name.Length; ++i)
             {
-                if (!char.IsLetterOrDigit(ip, i))
+                if (!char.IsLetterOrDigit(name, i))
                 {
-                    ip = ip.Replace(ip[i].ToString(), "");
+                    name = name.Replace(name[i].ToString(), "");
                     --i;
                 }
             }
 
-            if (ip.Length == 0)
+            if (name.Length == 0)
                 return "NoName";
 
-            if (!char.IsLetter(ip, 0))
-                ip = "_" + ip;
+            if (!char.IsLetter(name, 0))
+                name = "_" + name;
 
-            return ip;
+            return name;
         }
 
         private bool CheckSave()
@@ -561,7 +561,7 @@ namespace GumpCreator
 
             inactiveID.Text = component.InactiveID.ToString();
             activeID.Text = component.ActiveID.ToString();
-            initalState.SelectedIndex = (component.InitialState ? 1 : 0);
+            initialState.SelectedIndex = (component.InitialState ? 1 : 0);
             switchID.Text = component.SwitchID.ToString();
 
             HidePanels();

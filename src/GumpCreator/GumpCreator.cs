@@ -130,7 +130,7 @@ namespace GumpCreator
         private System.Windows.Forms.TextBox activeID;
         private System.Windows.Forms.Button activeIDButton;
         private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.ComboBox initalState;
+        private System.Windows.Forms.ComboBox initialState;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.TextBox switchID;
         private System.Windows.Forms.Label label18;
@@ -192,7 +192,7 @@ namespace GumpCreator
         private System.Windows.Forms.Label label34;
         private System.Windows.Forms.Panel EntryIDPanel1;
         private System.Windows.Forms.Label label35;
-        private System.Windows.Forms.Panel EntryPanel2;
+        private System.Windows.Forms.Panel EntryIDPanel2;
         private System.Windows.Forms.TextBox entryID;
         private System.Windows.Forms.Label mousePosition;
 

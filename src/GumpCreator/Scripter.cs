@@ -100,12 +100,12 @@ namespace GumpCreator
 			return true;
 		}
 
-		public void BuildPage( ArrayList sb, GumpPage page )
+		public void BuildPage( ArrayList lines, GumpPage page )
 		{
 			int pageIndex = 0;
 			int pageZ = 0;
 
-			Indent( sb, string.Format( "AddPage( {0} );", page.PageNumber ), indentLevel, 2 );			
+			Indent( lines, string.Format( "AddPage( {0} );", page.PageNumber ), indentLevel, 2 );			
 			while ( pageIndex < page.Components.Count && pageZ <= 100 )
 			{
 				// Loop through the components in case any of them are on the layer pageZ
@@ -117,41 +117,41 @@ namespace GumpCreator
 					// If this component is on the current layer
 					if ( component.Z == pageZ )
 					{
-						Indent( sb, string.Format( "gumpX = {0}; gumpY = {1};", component.X, component.Y ), indentLevel, 2 );
+						Indent( lines, string.Format( "gumpX = {0}; gumpY = {1};", component.X, component.Y ), indentLevel, 2 );
 						if ( component.Type == ComponentType.Check || component.Type == ComponentType.Radio )
-							Indent( sb, string.Format( "initialState = {0};", component.InitialState.ToString().ToLower() ), indentLevel, 1 );
+							Indent( lines, string.Format( "initialState = {0};", component.InitialState.ToString().ToLower() ), indentLevel, 1 );
 
 						for ( int j = 0; j < component.InitializationCode.Length; j++ )
-							Indent( sb, component.InitializationCode[j], indentLevel, ( j == 0 ? 2 : 1 ) );
+							Indent( lines, component.InitializationCode[j], indentLevel, ( j == 0 ? 2 : 1 ) );
 
 						switch ( component.Type )
 						{
 							case ComponentType.Image:
 							{
 								if ( component.Hue > 0 )
-									Indent( sb, string.Format( "AddImage( gumpX, gumpY, 0x{0:X}, {1} );", component.GumpID, component.Hue ), indentLevel, 1 );
+									Indent( lines, string.Format( "AddImage( gumpX, gumpY, 0x{0:X}, {1} );", component.GumpID, component.Hue ), indentLevel, 1 );
 								else
-									Indent( sb, string.Format( "AddImage( gumpX, gumpY, 0x{0:X} );", component.GumpID ), indentLevel, 1 );
+									Indent( lines, string.Format( "AddImage( gumpX, gumpY, 0x{0:X} );", component.GumpID ), indentLevel, 1 );
 								break;
 							}
 							case ComponentType.TiledImage:
 							{
-								Indent( sb, string.Format( "AddImageTiled( gumpX, gumpY, {0}, {1}, 0x{2:X} );", component.Width, component.Height, component.GumpID ), indentLevel, 1 );
+								Indent( lines, string.Format( "AddImageTiled( gumpX, gumpY, {0}, {1}, 0x{2:X} );", component.Width, component.Height, component.GumpID ), indentLevel, 1 );
 								break;
 							}
 							case ComponentType.Background:
 							{
-								Indent( sb, string.Format( "AddBackground( gumpX, gumpY, {0}, {1}, 0x{2:X} );", component.Width, component.Height, component.GumpID ), indentLevel, 1 );
+								Indent( lines, string.Format( "AddBackground( gumpX, gumpY, {0}, {1}, 0x{2:X} );", component.Width, component.Height, component.GumpID ), indentLevel, 1 );
 								break;
 							}
 							case ComponentType.AlphaRegion:
 							{
-								Indent( sb, string.Format( "AddAlphaRegion( gumpX, gumpY, {0}, {1} );", component.Width, component.Height ), indentLevel, 1 );						
+								Indent( lines, string.Format( "AddAlphaRegion( gumpX, gumpY, {0}, {1} );", component.Width, component.Height ), indentLevel, 1 );						
 								break;
 							}
 							case ComponentType.Button:
 							{ 
-								Indent( sb, string.Format( "AddButton( gumpX, gumpY, 0x{0:X}, 0x{1:X}, {2}, GumpButtonType.{3}, {4} );", component.NormalID, component.PressedID, component.ButtonID, component.ButtonType, component.Param ), indentLevel, 1 );
+								Indent( lines, string.Format( "AddButton( gumpX, gumpY, 0x{0:X}, 0x{1:X}, {2}, GumpButtonType.{3}, {4} );", component.NormalID, component.PressedID, component.ButtonID, component.ButtonType, component.Param ), indentLevel, 1 );
 								if ( component.ButtonType == GumpButtonType.Reply )
 								{
 									ButtonIDs.Add( component.ButtonID.ToString() );
@@ -161,111 +161,111 @@ namespace GumpCreator
 							}
 							case ComponentType.Check:
 							{
-								Indent( sb, string.Format( "AddCheck( gumpX, gumpY, 0x{0:X}, 0x{1:X}, initialState, {2} );", component.InactiveID, component.ActiveID, component.SwitchID ), indentLevel, 1 );
+								Indent( lines, string.Format( "AddCheck( gumpX, gumpY, 0x{0:X}, 0x{1:X}, initialState, {2} );", component.InactiveID, component.ActiveID, component.SwitchID ), indentLevel, 1 );
 								SwitchIDs.Add( component.SwitchID.ToString() );
 								SwitchResponses.Add( component.ResponseCode );
 								break;
 							}
 							case ComponentType.Radio:
 							{
-								Indent( sb, string.Format( "AddRadio( gumpX, gumpY, 0x{0:X}, 0x{1:X}, initialState, {2} );", component.InactiveID, component.ActiveID, component.SwitchID ), indentLevel, 1 );
+								Indent( lines, string.Format( "AddRadio( gumpX, gumpY, 0x{0:X}, 0x{1:X}, initialState, {2} );", component.InactiveID, component.ActiveID, component.SwitchID ), indentLevel, 1 );
 								SwitchIDs.Add( component.SwitchID.ToString() );
 								SwitchResponses.Add( component.ResponseCode );
 								break;
 							}
 							case ComponentType.Html:
 							{
-								Indent ( sb, string.Format( "AddHtml( gumpX, gumpY, {0}, {1}, {5}{2}{5}, {3}, {4} );", component.Width, component.Height, LiteralText( component ), component.Background.ToString().ToLower(), component.Scrollbar.ToString().ToLower(), (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
+								Indent ( lines, string.Format( "AddHtml( gumpX, gumpY, {0}, {1}, {5}{2}{5}, {3}, {4} );", component.Width, component.Height, LiteralText( component ), component.Background.ToString().ToLower(), component.Scrollbar.ToString().ToLower(), (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
 								break;
 							}
 							case ComponentType.HtmlLocalized:
 							{
 								if ( component.Hue > 0 )
-									Indent ( sb, string.Format( "AddHtmlLocalized( gumpX, gumpY, {0}, {1}, {2}, {3}, {4}, {5} );", component.Width, component.Height, component.Number, component.Hue, component.Background.ToString().ToLower(), component.Scrollbar.ToString().ToLower() ), indentLevel, 1 );
+									Indent ( lines, string.Format( "AddHtmlLocalized( gumpX, gumpY, {0}, {1}, {2}, {3}, {4}, {5} );", component.Width, component.Height, component.Number, component.Hue, component.Background.ToString().ToLower(), component.Scrollbar.ToString().ToLower() ), indentLevel, 1 );
 								else
-									Indent ( sb, string.Format( "AddHtmlLocalized( gumpX, gumpY, {0}, {1}, {2}, {3}, {4} );", component.Width, component.Height, component.Number, component.Background.ToString().ToLower(), component.Scrollbar.ToString().ToLower() ), indentLevel, 1 );
+									Indent ( lines, string.Format( "AddHtmlLocalized( gumpX, gumpY, {0}, {1}, {2}, {3}, {4} );", component.Width, component.Height, component.Number, component.Background.ToString().ToLower(), component.Scrollbar.ToString().ToLower() ), indentLevel, 1 );
 								break;
 							}
 							case ComponentType.Label:
 							{
-								Indent( sb, string.Format( "AddLabel( gumpX, gumpY, {0}, {2}{1}{2} );", (component.Hue > 0 ? component.Hue.ToString () : "0" ),	LiteralText( component ), (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
+								Indent( lines, string.Format( "AddLabel( gumpX, gumpY, {0}, {2}{1}{2} );", (component.Hue > 0 ? component.Hue.ToString () : "0" ),	LiteralText( component ), (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
 								break;
 							}
 							case ComponentType.TextEntry:
 							{
-								Indent ( sb, string.Format( "AddTextEntry( gumpX, gumpY, {0}, {1}, {2}, {3}, {5}{4}{5} );", component.Width, component.Height, (component.Hue > 0 ? component.Hue.ToString() : "0" ), component.EntryID, LiteralText( component ), (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
+								Indent ( lines, string.Format( "AddTextEntry( gumpX, gumpY, {0}, {1}, {2}, {3}, {5}{4}{5} );", component.Width, component.Height, (component.Hue > 0 ? component.Hue.ToString() : "0" ), component.EntryID, LiteralText( component ), (component.EmbedQuotes ? "\"" : "" ) ), indentLevel, 1 );
 								TextResponses.Add( component.ResponseCode );
 								break;
 							}
 						}
 
 						for ( int j = 0; j < component.TerminatingCode.Length; j++ )
-							Indent( sb, component.TerminatingCode[j], indentLevel, 1 );
+							Indent( lines, component.TerminatingCode[j], indentLevel, 1 );
 					}
 				}
 				pageZ++;
 			}
 		}
 
-		public void BuildOnResponse( ArrayList sb, Gump gump )
+		public void BuildOnResponse( ArrayList lines, Gump gump )
 		{
-			Indent( sb, "public override void OnResponse( NetState state, RelayInfo info )", indentLevel, 2 );
-			Indent( sb, "{", indentLevel, 1 ); indentLevel++;
-			Indent( sb, "Mobile from = state.Mobile;", indentLevel, 1 );
+			Indent( lines, "public override void OnResponse( NetState state, RelayInfo info )", indentLevel, 2 );
+			Indent( lines, "{", indentLevel, 1 ); indentLevel++;
+			Indent( lines, "Mobile from = state.Mobile;", indentLevel, 1 );
 			for ( int a = 0; a < TextResponses.Count; a++ )
 			{
 				bool step = false;
 				string[] code = (string[])TextResponses[a];
 				for ( int i = 0; i < code.Length; i++ )
 				{
-					Indent( sb, code[i], indentLevel, (step ? 1 : 2) );
+					Indent( lines, code[i], indentLevel, (step ? 1 : 2) );
 					step = true;
 				}
 			}
 			if ( SwitchIDs.Count > 0 )
 			{
-				Indent( sb, "for ( int i = 0; i < info.Switches.Length; i++ )", indentLevel, 2 );
-				Indent( sb, "{", indentLevel, 1 ); indentLevel++;
-				Indent( sb, "int switchid = info.Switches[i];", indentLevel, 1 );
-				Indent( sb, "switch( switchid )", indentLevel, 2 );
-				Indent( sb, "{", indentLevel, 1 ); indentLevel++;
+				Indent( lines, "for ( int i = 0; i < info.Switches.Length; i++ )", indentLevel, 2 );
+				Indent( lines, "{", indentLevel, 1 ); indentLevel++;
+				Indent( lines, "int switchid = info.Switches[i];", indentLevel, 1 );
+				Indent( lines, "switch( switchid )", indentLevel, 2 );
+				Indent( lines, "{", indentLevel, 1 ); indentLevel++;
 				for ( int a = 0; a < SwitchIDs.Count; a++ )
 				{
-					Indent( sb, String.Format( "case {0}:", (string)SwitchIDs[a]), indentLevel, 1 );
+					Indent( lines, String.Format( "case {0}:", (string)SwitchIDs[a]), indentLevel, 1 );
 					indentLevel++;
 					string[] code = (string[])SwitchResponses[a];
 					for ( int i = 0; i < code.Length; i++ )
 					{
-						Indent( sb, code[i], indentLevel, 1 );
+						Indent( lines, code[i], indentLevel, 1 );
 					}
-					Indent( sb, "break;", indentLevel, 1 );
+					Indent( lines, "break;", indentLevel, 1 );
 					indentLevel--;
 				}
 				indentLevel--;
-				Indent( sb, "}", indentLevel, 1 ); indentLevel--;
-				Indent( sb, "}", indentLevel, 1 );
+				Indent( lines, "}", indentLevel, 1 ); indentLevel--;
+				Indent( lines, "}", indentLevel, 1 );
 			}
 			if ( ButtonIDs.Count > 0 )
 			{
-				Indent( sb, "switch( info.ButtonID )", indentLevel, 2 );
-				Indent( sb, "{", indentLevel, 1 ); indentLevel++;
+				Indent( lines, "switch( info.ButtonID )", indentLevel, 2 );
+				Indent( lines, "{", indentLevel, 1 ); indentLevel++;
 				for ( int a = 0; a < ButtonIDs.Count; a++ )
 				{
-					Indent( sb, String.Format( "case {0}:", (string)ButtonIDs[a]), indentLevel, 1 );
+					Indent( lines, String.Format( "case {0}:", (string)ButtonIDs[a]), indentLevel, 1 );
 					indentLevel++;
 					string[] code = (string[])ButtonResponses[a];
 					for ( int i = 0; i < code.Length; i++ )
 					{
-						Indent( sb, code[i], indentLevel, 1 );
+						Indent( lines, code[i], indentLevel, 1 );
 					}
-					Indent( sb, "break;", indentLevel, 1 );
+					Indent( lines, "break;", indentLevel, 1 );
 					indentLevel--;
 				}
 				indentLevel--;
-				Indent( sb, "}", indentLevel, 1 );
+				Indent( lines, "}", indentLevel, 1 );
 			}
 			indentLevel--;
-			Indent( sb, "}", indentLevel, 1 );
+			Indent( lines, "}", indentLevel, 1 );
 		}
 
 		/// <summary>
@@ -277,46 +277,46 @@ namespace GumpCreator
 			return component.EmbedQuotes ? component.Text.Replace( "\\", "\\\\" ).Replace( "\"", "\\\"" ) : component.Text;
 		}
 
-		public string Safe( string ip )
+		public string Safe( string name )
 		{
-			ip = ip.Trim();
-			if ( ip.Length == 0 )
+			name = name.Trim();
+			if ( name.Length == 0 )
 				return "NoName";
-			for ( int i = 0; i < ip.Length; i++ )
+			for ( int i = 0; i < name.Length; i++ )
 			{
-				if ( !char.IsLetterOrDigit( ip, i ) )
+				if ( !char.IsLetterOrDigit( name, i ) )
 				{
-					ip = ip.Replace( ip[i].ToString(), "" );
+					name = name.Replace( name[i].ToString(), "" );
 					i--;
 				}
 			}
-			if ( ip.Length == 0 )
+			if ( name.Length == 0 )
 				return "NoName";
-			if ( !char.IsLetter( ip, 0 ) )
-				ip = "_" + ip;
-			return ip;
+			if ( !char.IsLetter( name, 0 ) )
+				name = "_" + name;
+			return name;
 		}
 
 		#region Indent's Code
-		public void Indent( ArrayList sb, string textline )
+		public void Indent( ArrayList lines, string textline )
 		{
-			Indent( sb, textline, 0, 0 );           
+			Indent( lines, textline, 0, 0 );           
 		}
 
-		public void Indent( ArrayList sb, string textline, int identlevel )
+		public void Indent( ArrayList lines, string textline, int level )
 		{
-			Indent( sb, textline, identlevel, 0 );           
+			Indent( lines, textline, level, 0 );           
 		}
 
-		public void Indent( ArrayList sb, string textline, int identlevel, int newlines )
+		public void Indent( ArrayList lines, string textline, int level, int newlines )
 		{	
 			string line = "";
 			for ( int i = 0; i < newlines-1; i++ )
-				sb.Add( "" );
-			for ( int i = 0; i < identlevel; i++ )
+				lines.Add( "" );
+			for ( int i = 0; i < level; i++ )
 				line += "\t";
 			line += textline;
-			sb.Add( line );
+			lines.Add( line );
 		}
 		#endregion
 

@@ -284,7 +284,7 @@ namespace GumpCreator.Tests
 				Ui.Select(editor, 2);
 				Ui.Get<TextBox>(editor, "inactiveID").Text = "20";
 				Ui.Get<TextBox>(editor, "activeID").Text = "21";
-				Ui.Get<ComboBox>(editor, "initalState").SelectedIndex = 1;
+				Ui.Get<ComboBox>(editor, "initialState").SelectedIndex = 1;
 				Ui.Get<TextBox>(editor, "switchID").Text = "150";
 				GumpComponent check = Ui.Component(editor, 2);
 				Assert.Equal(new object[] { 20, 21, true, 150 }, new object[] { check.InactiveID, check.ActiveID, check.InitialState, check.SwitchID });
@@ -386,7 +386,7 @@ namespace GumpCreator.Tests
 					Ui.Get<NumericUpDown>(editor, "xPosition").Value = places[i].X;
 					Ui.Get<NumericUpDown>(editor, "yPosition").Value = places[i].Y;
 				}
-				Ui.Get<ComboBox>(editor, "initalState").SelectedIndex = 1;
+				Ui.Get<ComboBox>(editor, "initialState").SelectedIndex = 1;
 				Ui.Select(editor, 0);
 				Ui.Get<NumericUpDown>(editor, "hue").Value = 5;
 
