@@ -136,7 +136,7 @@ namespace GumpCreator
 
             GumpComponent gc = (GumpComponent)((GumpPage)m_Gump.Pages[ActivePage]).Components[ActiveComponent];
             // Index 1 maps to true, and every other index, including -1, maps to false.
-            gc.EmbedQuotes = embedQuotes.SelectedIndex == 1 ? true : false;
+            gc.EmbedQuotes = embedQuotes.SelectedIndex == 1;
         }
 
         private void gumpImage_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -634,14 +634,14 @@ namespace GumpCreator
             // drops Windows line endings. Example: a CR LF b becomes {a, b}, and an empty box
             // gives one empty string. The owner's array is replaced only here, so closing any
             // other way leaves it untouched.
-            string[] lines = codeEditor.Text.Split(Encoding.ASCII.GetChars(Encoding.ASCII.GetBytes("\n")), 9999);
+            string[] lines = codeEditor.Text.Split(new char[] { '\n' }, 9999);
 
             ((GumpCreator)(Owner)).OriginalCode = new string[lines.Length];
 
             for (int r = 0; r < lines.Length; r++)
             {
                 string s = lines[r];
-                ((GumpCreator)(Owner)).OriginalCode[r] = s.Split(Encoding.ASCII.GetChars(Encoding.ASCII.GetBytes("\r")), 9999)[0];
+                ((GumpCreator)(Owner)).OriginalCode[r] = s.Split(new char[] { '\r' }, 9999)[0];
             }
 
             this.Close();

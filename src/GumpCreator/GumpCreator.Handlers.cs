@@ -391,17 +391,17 @@ namespace GumpCreator
         private void Numerics_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             Regex r = new Regex("^\\d*$");
-            Control ctr = sender as Control;
+            TextBox ctr = sender as TextBox;
             int value;
 
             // A box in view must hold a number that fits an ID, since the Validated handlers could
             // not store an empty box or a larger number and the box would show a value that the
             // component lacks. Closing the form validates every box, and those of other kinds of
             // component are out of view and pass as they are.
-            if (ctr.Visible && (!r.IsMatch((ctr as TextBox).Text) || !int.TryParse((ctr as TextBox).Text, out value)))
+            if (ctr.Visible && (!r.IsMatch(ctr.Text) || !int.TryParse(ctr.Text, out value)))
             {
                 MessageBox.Show("Please enter a valid numeric value.");
-                (ctr as TextBox).SelectAll();
+                ctr.SelectAll();
                 ctr.Focus();
                 e.Cancel = true;
             }

@@ -374,26 +374,23 @@ namespace GumpCreator
 		/// <summary>
 		/// The one font that the text parts are drawn in, made once instead of on every paint.
 		/// </summary>
-		static readonly Font TextFont = new Font("Microsoft Sans Serif", (float)8.25, FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
+		static readonly Font TextFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
 
 		void PaintHtml(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
-			string text = gumpcomponent.Text;
-
 			if (gumpcomponent.Background)
 				e.Graphics.FillRectangle(Brushes.White, gumpcomponent.X, gumpcomponent.Y, gumpcomponent.Width, gumpcomponent.Height);
 
 			if (gumpcomponent.Scrollbar)
 				e.Graphics.FillRectangle(Brushes.Gray, gumpcomponent.X + gumpcomponent.Width - 20, gumpcomponent.Y, 20, gumpcomponent.Height);
 
-			e.Graphics.DrawString(text, TextFont, gumpcomponent.Background ? Brushes.Black : Brushes.White, new Rectangle(gumpcomponent.X + 2, gumpcomponent.Y + 2, gumpcomponent.Width - 4, gumpcomponent.Height - 6));
+			e.Graphics.DrawString(gumpcomponent.Text, TextFont, gumpcomponent.Background ? Brushes.Black : Brushes.White, new Rectangle(gumpcomponent.X + 2, gumpcomponent.Y + 2, gumpcomponent.Width - 4, gumpcomponent.Height - 6));
 		}
 
 		void PaintTextEntry(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
-			string text = gumpcomponent.Text;
 			e.Graphics.FillRectangle(Brushes.White, gumpcomponent.X, gumpcomponent.Y, gumpcomponent.Width, gumpcomponent.Height);
-			e.Graphics.DrawString(text, TextFont, Brushes.Black, new Rectangle(gumpcomponent.X + 2, gumpcomponent.Y + 2, gumpcomponent.Width - 4, gumpcomponent.Height - 6));
+			e.Graphics.DrawString(gumpcomponent.Text, TextFont, Brushes.Black, new Rectangle(gumpcomponent.X + 2, gumpcomponent.Y + 2, gumpcomponent.Width - 4, gumpcomponent.Height - 6));
 		}
 
 		void PaintHtmlLocalized(GumpComponent gumpcomponent, PaintEventArgs e, bool localized)
@@ -534,9 +531,7 @@ namespace GumpCreator
 
 		void PaintAlphaRegion(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
-			Color alpharegion = Color.FromArgb(255, 224, 192);
-
-			SolidBrush brush = new SolidBrush(alpharegion);
+			SolidBrush brush = new SolidBrush(Color.FromArgb(255, 224, 192));
 			e.Graphics.FillRectangle(brush, gumpcomponent.X, gumpcomponent.Y, gumpcomponent.Width, gumpcomponent.Height);
 			brush.Dispose();
 		}
