@@ -197,7 +197,6 @@ namespace GumpCreator
 			zPanel1.Visible = false;
 			zPanel2.Visible = false;
 
-			widthPanel2.Visible = false;
 			widthPanel1.Visible = false;
 			widthPanel2.Visible = false;
 
