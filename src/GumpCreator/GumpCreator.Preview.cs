@@ -357,17 +357,16 @@ namespace GumpCreator
 
 		void PaintButton(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
-			if (Ultima.Gumps.GetGump(gumpcomponent.NormalID) == null) return;
-			e.Graphics.DrawImage(Ultima.Gumps.GetGump(gumpcomponent.NormalID), gumpcomponent.X, gumpcomponent.Y);
+			Bitmap image = Ultima.Gumps.GetGump(gumpcomponent.NormalID);
+			if (image == null) return;
+			e.Graphics.DrawImage(image, gumpcomponent.X, gumpcomponent.Y);
 		}
 
 		void PaintCheckbox(GumpComponent gumpcomponent, PaintEventArgs e)
 		{
-			if (Ultima.Gumps.GetGump(gumpcomponent.InitialState ? gumpcomponent.ActiveID : gumpcomponent.InactiveID) == null) return;
-			if (gumpcomponent.InitialState)
-				e.Graphics.DrawImage(Ultima.Gumps.GetGump(gumpcomponent.ActiveID), gumpcomponent.X, gumpcomponent.Y);
-			else
-				e.Graphics.DrawImage(Ultima.Gumps.GetGump(gumpcomponent.InactiveID), gumpcomponent.X, gumpcomponent.Y);
+			Bitmap image = Ultima.Gumps.GetGump(gumpcomponent.InitialState ? gumpcomponent.ActiveID : gumpcomponent.InactiveID);
+			if (image == null) return;
+			e.Graphics.DrawImage(image, gumpcomponent.X, gumpcomponent.Y);
 		}
 
 		/// <summary>
